@@ -20,3 +20,10 @@ inline char *ReturnString(const std::string &s) {
   memcpy(p, s.c_str(), s.size() + 1);
   return p;
 }
+
+// A reference the native side needs: a null one leaves an ArgumentNullException pending.
+#define NEED(p, ret) \
+  if (!(p)) { SetArgumentNullException(#p " is null", #p); return ret; }
+
+#define NEW(Cls, ...) EXPORT Cls *new_##Cls(__VA_ARGS__)
+#define DELETE(Cls) EXPORT void delete_##Cls(Cls *p) { delete p; }

@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace iMS {
+
+public class SWIGTYPE_p_std__mapT_iMS__VCO__MEASURE_iMS__Percent_std__lessT_iMS__VCO__MEASURE_t_t {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_std__mapT_iMS__VCO__MEASURE_iMS__Percent_std__lessT_iMS__VCO__MEASURE_t_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_std__mapT_iMS__VCO__MEASURE_iMS__Percent_std__lessT_iMS__VCO__MEASURE_t_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_std__mapT_iMS__VCO__MEASURE_iMS__Percent_std__lessT_iMS__VCO__MEASURE_t_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
