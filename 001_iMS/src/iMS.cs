@@ -448,8 +448,8 @@ public class IMSController : IDisposable {
   /// <summary>
   /// Capabilities come back as an owned wrapper, so disposing it frees the native copy.
   /// </summary>
-  public SWIGTYPE_p_iMS__IMSController__Capabilities GetCap() {
-    return new SWIGTYPE_p_iMS__IMSController__Capabilities(iMSNETlibPINVOKE.IMSController_GetCap(swigCPtr), true);
+  public IMSControllerCapabilities GetCap() {
+    return new IMSControllerCapabilities(iMSNETlibPINVOKE.IMSController_GetCap(swigCPtr), true);
   }
 
   public string Description() {

@@ -1,11 +1,17 @@
 // STAND-IN (see stubs.h): the binding's data classes, held for real in this process.
-#include <array>
-#include <cstdint>
 #include <cstdio>
-#include "stubs.h"
+#include <random>
+#include "sim.h"
 
 // UUID: 16 bytes.
-typedef std::array<uint8_t, 16> UUID;
+UUID NewUUID() {
+  static std::mt19937_64 gen{std::random_device{}()};
+  UUID u;
+  for (auto &b : u) b = (uint8_t)gen();
+  u[6] = (u[6] & 0x0F) | 0x40;
+  u[8] = (u[8] & 0x3F) | 0x80;
+  return u;
+}
 
 EXPORT UUID *new_UUID__SWIG_0() { return new UUID{}; }
 EXPORT UUID *new_UUID__SWIG_1(UUID *o) { NEED(o, nullptr); return new UUID(*o); }
@@ -28,3 +34,13 @@ EXPORT char *UUID___str__(UUID *u) {
   }
   return ReturnString(s);
 }
+
+SEQ_LIST(StringList)
+NEW_LIST(StringList)
+#define NEW_VECTOR(C) \
+  EXPORT C *new_##C##__SWIG_0() { return new C; } \
+  EXPORT C *new_##C##__SWIG_1(C *o) { NEED(o, nullptr) return new C(*o); }
+SEQ_CORE(StringVector)
+NEW_VECTOR(StringVector)
+SEQ_CORE(ByteVector)
+NEW_VECTOR(ByteVector)
