@@ -32,17 +32,13 @@ EXPORT CS_ETH *new_CS_ETH__SWIG_2(int dhcp, const char *a) { NEED(a, nullptr) re
 EXPORT CS_ETH *new_CS_ETH__SWIG_3(int dhcp) { return NewEth(dhcp, 0, 0, 0); }
 EXPORT CS_ETH *new_CS_ETH__SWIG_4() { return NewEth(true, 0, 0, 0); }
 DELETE(CS_ETH)
-EXPORT IConnectionSettings *CS_ETH_SWIGUpcast(CS_ETH *p) { return p; }
+UPCAST(CS_ETH, IConnectionSettings)
 EXPORT void CS_ETH_director_connect(CS_ETH *) {}
 EXPORT char *CS_ETH_Ident(CS_ETH *s) { return ReturnString(s->Ident()); }
-EXPORT int CS_ETH_dhcp_get(CS_ETH *s) { return s->dhcp; }
-EXPORT void CS_ETH_dhcp_set(CS_ETH *s, int v) { s->dhcp = v; }
-#define ETH_STRING(F) \
-  EXPORT char *CS_ETH_##F##_get(CS_ETH *s) { return ReturnString(s->F); } \
-  EXPORT void CS_ETH_##F##_set(CS_ETH *s, const char *v) { NEED(v, ) s->F = v; }
-ETH_STRING(addr)
-ETH_STRING(mask)
-ETH_STRING(gw)
+VALUE(CS_ETH, dhcp, int)
+STRING(CS_ETH, addr)
+STRING(CS_ETH, mask)
+STRING(CS_ETH, gw)
 
 struct CS_RS422 : IConnectionSettings {
   unsigned baud = 115200;
@@ -72,16 +68,13 @@ EXPORT CS_RS422 *new_CS_RS422__SWIG_2(ByteVector *d) {
   return s;
 }
 DELETE(CS_RS422)
-EXPORT IConnectionSettings *CS_RS422_SWIGUpcast(CS_RS422 *p) { return p; }
+UPCAST(CS_RS422, IConnectionSettings)
 EXPORT void CS_RS422_director_connect(CS_RS422 *) {}
 EXPORT char *CS_RS422_Ident(CS_RS422 *s) { return ReturnString(s->Ident()); }
-#define RS422_VALUE(T, F) \
-  EXPORT T CS_RS422_##F##_get(CS_RS422 *s) { return s->F; } \
-  EXPORT void CS_RS422_##F##_set(CS_RS422 *s, T v) { s->F = v; }
-RS422_VALUE(unsigned, baud)
-RS422_VALUE(int, databits)
-RS422_VALUE(int, parity)
-RS422_VALUE(int, stopbits)
+VALUE(CS_RS422, baud, unsigned)
+VALUE(CS_RS422, databits, int)
+VALUE(CS_RS422, parity, int)
+VALUE(CS_RS422, stopbits, int)
 
 struct ConnectionConfig {
   bool IncludeInScan = true;
@@ -91,8 +84,7 @@ EXPORT ConnectionConfig *new_ConnectionConfig__SWIG_0() { return new ConnectionC
 EXPORT ConnectionConfig *new_ConnectionConfig__SWIG_1(int inc) { return new ConnectionConfig{(bool)inc, {}}; }
 EXPORT ConnectionConfig *new_ConnectionConfig__SWIG_2(StringList *mask) { NEED(mask, nullptr) return new ConnectionConfig{true, *mask}; }
 DELETE(ConnectionConfig)
-EXPORT int ConnectionConfig_IncludeInScan_get(ConnectionConfig *c) { return c->IncludeInScan; }
-EXPORT void ConnectionConfig_IncludeInScan_set(ConnectionConfig *c, int v) { c->IncludeInScan = v; }
+VALUE(ConnectionConfig, IncludeInScan, int)
 EXPORT StringList *ConnectionConfig_PortMask_get(ConnectionConfig *c) { return &c->PortMask; }
 EXPORT void ConnectionConfig_PortMask_set(ConnectionConfig *c, StringList *m) { c->PortMask = m ? *m : StringList(); }
 

@@ -27,3 +27,17 @@ inline char *ReturnString(const std::string &s) {
 
 #define NEW(Cls, ...) EXPORT Cls *new_##Cls(__VA_ARGS__)
 #define DELETE(Cls) EXPORT void delete_##Cls(Cls *p) { delete p; }
+
+// Members that read and write a field: a value, an object (by pointer; the getter gives a view),
+// a string.
+#define VALUE(C, F, T) \
+  EXPORT T C##_##F##_get(C *p) { return p->F; } \
+  EXPORT void C##_##F##_set(C *p, T v) { p->F = v; }
+#define OBJECT(C, F, T) FIELD(C, F, T, F)
+#define FIELD(C, Name, T, F) \
+  EXPORT T *C##_##Name##_get(C *p) { return &p->F; } \
+  EXPORT void C##_##Name##_set(C *p, T *v) { NEED(v, ) p->F = *v; }
+#define STRING(C, F) \
+  EXPORT char *C##_##F##_get(C *p) { return ReturnString(p->F); } \
+  EXPORT void C##_##F##_set(C *p, const char *v) { NEED(v, ) p->F = v; }
+#define UPCAST(C, B) EXPORT B *C##_SWIGUpcast(C *p) { return p; }

@@ -12,7 +12,7 @@ public class ConnectionTests
         using var conn = new ConnectionList();
         Assert.Contains("CS_ETH", conn.Modules());
         using var systems = conn.Scan();
-        var system = Assert.Single(systems.Where(s => s.ConnPort == "127.0.0.1"));
+        var system = Assert.Single(systems, s => s.ConnPort == "127.0.0.1");
         Assert.False(system.Ctlr.IsValid());
 
         system.Connect();

@@ -1,0 +1,126 @@
+// STAND-IN (see stubs.h): the data the binding builds, held for real: units, points, images, image
+// groups, tone buffers and compensation tables.
+#pragma once
+#include "sim.h"
+
+// A frequency is held in Hz; kHz and MHz read and write it in their own unit.
+struct Frequency {
+  double hz = 0;
+  bool operator==(const Frequency &o) const { return hz == o.hz; }
+};
+struct kHz : Frequency {};
+struct MHz : Frequency {};
+inline MHz InMHz(double v) { MHz f; f.hz = v * 1e6; return f; }
+
+// Plain values: Percent, Degrees, Micrometre.
+struct Value {
+  double v = 0;
+  bool operator==(const Value &o) const { return v == o.v; }
+};
+struct Percent : Value {};
+struct Degrees : Value {};
+struct Micrometre : Value {};
+
+// RF channels are 1 to 4; 0 stands for all of them.
+enum { ChannelMin = 1, ChannelMax = 4, ChannelAll = 0 };
+struct RFChannel { int value = ChannelAll; };
+// The channel's index (0..3), or -1 with an ArgumentOutOfRangeException pending.
+int ChannelIndex(const RFChannel *c);
+
+struct FAP {
+  MHz freq;
+  Percent ampl;
+  Degrees phase;
+  bool operator==(const FAP &o) const { return freq == o.freq && ampl == o.ampl && phase == o.phase; }
+};
+
+struct ImagePoint {
+  FAP ch[4];
+  float synca[2] = {0, 0};
+  unsigned syncd = 0;
+  bool operator==(const ImagePoint &o) const {
+    return std::equal(ch, ch + 4, o.ch) && synca[0] == o.synca[0] && synca[1] == o.synca[1] && syncd == o.syncd;
+  }
+};
+
+typedef Collection<std::deque<ImagePoint>> DequeBase_ImagePoint;
+struct iMSImage : DequeBase_ImagePoint {
+  Frequency ClockRate;
+  int ExtClockDivide = 1;
+  std::string Description;
+  using DequeBase_ImagePoint::DequeBase_ImagePoint;
+};
+
+struct SequenceEntry;
+struct ImageSequence : Collection<std::list<std::shared_ptr<SequenceEntry>>> {
+  int action = 0, value = 0;
+  std::shared_ptr<ImageSequence> insert_before;
+};
+
+typedef Collection<std::deque<iMSImage>> DequeBase_Image;
+struct ImageGroup : DequeBase_Image {
+  std::string Author, Company, Revision, Description;
+  time_t created = time(nullptr);
+  ImageSequence Sequence;
+  using DequeBase_Image::DequeBase_Image;
+};
+typedef Collection<std::list<ImageGroup>> ListBase_ImageGroup;
+struct ImageGroupList : ListBase_ImageGroup {};
+
+struct ImageFormat {
+  int Channels = 4, FreqBytes = 2, AmplBytes = 2, PhaseBytes = 2, SyncBytes = 2, SyncAnlgChannels = 2;
+  bool EnableAmpl = true, EnablePhase = true, EnableSyncDig = true, CombineChannelPairs = false, CombineAllChannels = false;
+};
+
+struct TBEntry {
+  FAP ch[4];
+  bool operator==(const TBEntry &o) const { return std::equal(ch, ch + 4, o.ch); }
+};
+typedef std::array<TBEntry, 256> TBArray;
+struct ToneBuffer : Collection<std::vector<TBEntry>> {
+  ToneBuffer(unsigned n = 256) { items.resize(n); }
+};
+typedef Collection<std::list<ToneBuffer>> ListBase_ToneBuffer;
+struct ToneBufferList : ListBase_ToneBuffer {};
+
+struct CompensationPoint {
+  Percent Amplitude;
+  Degrees Phase;
+  unsigned SyncDig = 0;
+  double SyncAnlg = 0;
+  bool operator==(const CompensationPoint &o) const {
+    return Amplitude == o.Amplitude && Phase == o.Phase && SyncDig == o.SyncDig && SyncAnlg == o.SyncAnlg;
+  }
+};
+typedef Collection<std::deque<CompensationPoint>> DequeBase_CompensationPoint;
+struct CompensationTable : DequeBase_CompensationPoint {
+  MHz LowerFrequency, UpperFrequency;
+  using DequeBase_CompensationPoint::DequeBase_CompensationPoint;
+};
+typedef Collection<std::deque<CompensationTable>> DequeBase_CompensationTable;
+struct CompensationFunction : DequeBase_CompensationTable {};
+typedef Collection<std::list<CompensationFunction>> ListBase_CompensationFunction;
+struct CompensationFunctionList : ListBase_CompensationFunction {};
+
+// The stand-in's own plain file format: whitespace-separated tokens, numbers in text, strings as
+// <length>:<bytes>, each object behind a keyword. A reader that meets anything else fails.
+#include <iostream>
+struct PlainWriter {
+  std::ostream &o;
+  PlainWriter &Num(double v);
+  PlainWriter &Str(const std::string &s);
+  PlainWriter &Key(const char *k) { o << '\n' << k; return *this; }
+};
+struct PlainReader {
+  std::istream &i;
+  bool ok = true;
+  double Num();
+  std::string Str();
+  bool Key(const char *k);
+};
+void Write(PlainWriter &w, const iMSImage &img);
+void Write(PlainWriter &w, const ToneBuffer &tb);
+void Write(PlainWriter &w, const CompensationTable &t);
+bool Read(PlainReader &r, iMSImage &img);
+bool Read(PlainReader &r, ToneBuffer &tb);
+bool Read(PlainReader &r, CompensationTable &t);
