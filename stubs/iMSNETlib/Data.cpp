@@ -69,13 +69,6 @@ PLAIN(Percent)
 PLAIN(Degrees)
 PLAIN(Micrometre)
 
-// Durations: a count of a unit (NanoSeconds: ns; PostDelay: PostDelayRatio = 1/10000 s;
-// UnitIntDuration: UnitRatio = 1 s; UnitFloatDuration: s).
-template <class T, int Unit> struct Count { T n = 0; };
-typedef Count<uint64_t, 0> NanoSeconds;
-typedef Count<uint16_t, 1> PostDelay;
-typedef Count<int, 2> UnitIntDuration;
-typedef Count<double, 3> UnitFloatDuration;
 #define COUNT(C, T) \
   EXPORT C *new_##C##__SWIG_0() { return new C; } \
   EXPORT C *new_##C##__SWIG_1(C *o) { NEED(o, nullptr) return new C(*o); } \
@@ -222,12 +215,9 @@ EXPORT ImageGroupList *new_ImageGroupList() { return new ImageGroupList; }
 DELETE(ImageGroupList)
 UPCAST(ImageGroupList, ListBase_ImageGroup)
 
-// Image formats: the default one, or the one a connected controller takes.
+// Image formats: the default one is the one the simulated controller takes.
 EXPORT ImageFormat *new_ImageFormat__SWIG_0() { return new ImageFormat; }
-EXPORT ImageFormat *new_ImageFormat__SWIG_1(IMSSystem *s) {
-  Controller *c = Connected(s);
-  return c ? new ImageFormat : nullptr;  // the simulated controller takes the default format
-}
+EXPORT ImageFormat *new_ImageFormat__SWIG_1(IMSSystem *) { return new ImageFormat; }
 DELETE(ImageFormat)
 VALUE(ImageFormat, Channels, int)
 VALUE(ImageFormat, FreqBytes, int)

@@ -21,6 +21,14 @@ struct Percent : Value {};
 struct Degrees : Value {};
 struct Micrometre : Value {};
 
+// Durations: a count of a unit (NanoSeconds: ns; PostDelay: PostDelayRatio = 1/10000 s;
+// UnitIntDuration: UnitRatio = 1 s; UnitFloatDuration: s).
+template <class T, int Unit> struct Count { T n = 0; };
+typedef Count<uint64_t, 0> NanoSeconds;
+typedef Count<uint16_t, 1> PostDelay;
+typedef Count<int, 2> UnitIntDuration;
+typedef Count<double, 3> UnitFloatDuration;
+
 // RF channels are 1 to 4; 0 stands for all of them.
 enum { ChannelMin = 1, ChannelMax = 4, ChannelAll = 0 };
 struct RFChannel { int value = ChannelAll; };
