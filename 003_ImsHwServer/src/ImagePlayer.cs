@@ -27,7 +27,7 @@ public sealed class PlayConfiguration : pb::IMessage<PlayConfiguration>, pb::IBu
   public static pbr::MessageDescriptor Descriptor {
     // The index is this message's position among the messages in the ImagePlayer descriptor. It is
     // valid only as long as the message order the descriptor was built from stays unchanged.
-    get { return global::ImsHwServer.ImagePlayerReflection.Descriptor.MessageTypes[5]; }
+    get { return global::ImsHwServer.ImagePlayerReflection.Descriptor.MessageTypes[0]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -648,7 +648,7 @@ public sealed class PlaybackHandle : pb::IMessage<PlaybackHandle>, pb::IBufferMe
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
     // Index 6 must stay the position of PlaybackHandle in the same descriptor list.
-    get { return global::ImsHwServer.ImagePlayerReflection.Descriptor.MessageTypes[6]; }
+    get { return global::ImsHwServer.ImagePlayerReflection.Descriptor.MessageTypes[1]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]

@@ -56,6 +56,13 @@ namespace ImsHwServer {
           .AddMethod(__Method_DeletePlayback, serviceImpl.DeletePlayback).Build();
     }
 
+    /// <summary>Registers the service methods with the binder that ASP.NET Core's gRPC hosting uses.</summary>
+    public static void BindService(grpc::ServiceBinderBase serviceBinder, ImagePlayerBase serviceImpl)
+    {
+      serviceBinder.AddMethod(__Method_CreatePlayback, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::ImsHwServer.PlayConfiguration, global::ImsHwServer.PlaybackHandle>(serviceImpl.CreatePlayback));
+      serviceBinder.AddMethod(__Method_DeletePlayback, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::ImsHwServer.PlaybackHandle, global::ImsHwServer.PlaybackHandle>(serviceImpl.DeletePlayback));
+    }
+
   }
 }
 #endregion

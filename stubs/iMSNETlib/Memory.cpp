@@ -14,6 +14,7 @@ static std::string MemoryFile() {
 static void Load(Memory &m) {
   std::ifstream i(MemoryFile(), std::ios::binary);
   PlainReader r{i};
+  if (!i) m = Memory();  // a new folder holds a new controller's empty memory
   if (!i || !r.Key("IMSMEMORY")) return;
   Memory n;
   n.next_handle = (int)r.Num();

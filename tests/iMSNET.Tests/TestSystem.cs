@@ -41,3 +41,23 @@ class Recorder : IEventHandler
         return false;
     }
 }
+
+/// <summary>
+/// A folder for the simulated controller's memory (IMS_STANDIN_DIR), set for this process's native
+/// side too, so that what the binding stores here a started server shares.
+/// </summary>
+sealed class StandInDir : IDisposable
+{
+    [System.Runtime.InteropServices.DllImport("libc")]
+    static extern int setenv(string name, string value, int overwrite);
+    [System.Runtime.InteropServices.DllImport("libc")]
+    static extern int unsetenv(string name);
+
+    public readonly string Path = Directory.CreateTempSubdirectory("ims").FullName;
+    public StandInDir() => setenv("IMS_STANDIN_DIR", Path, 1);
+    public void Dispose()
+    {
+        unsetenv("IMS_STANDIN_DIR");
+        Directory.Delete(Path, true);
+    }
+}
