@@ -28,6 +28,17 @@ static void Load(Memory &m) {
     Read(r, s.image);
     n.images.push_back(s);
   }
+  count = r.Key("files") ? (size_t)r.Num() : 0;
+  for (size_t k = 0; k < count && r.Key("file"); k++) {
+    StoredFile f;
+    f.type = (int)r.Num();
+    f.address = (uint32_t)r.Num();
+    f.def = r.Num() != 0;
+    f.name = r.Str();
+    std::string data = r.Str();
+    f.data.assign(data.begin(), data.end());
+    n.files.push_back(f);
+  }
   if (r.ok) m = n;
 }
 
@@ -41,6 +52,9 @@ static void Save(const Memory &m) {
     w.Key("stored").Num(s.handle).Num(s.address).Num(s.fmt).Num(s.size);
     Write(w, s.image);
   }
+  w.Key("files").Num(m.files.size());
+  for (const StoredFile &f : m.files)
+    w.Key("file").Num(f.type).Num(f.address).Num(f.def).Str(f.name).Str(std::string(f.data.begin(), f.data.end()));
   o << '\n';
   o.close();
   rename((file + ".new").c_str(), file.c_str());
@@ -67,4 +81,32 @@ uint32_t Memory::End() const {
   uint32_t end = 0;
   for (auto &s : images) end = std::max(end, s.address + (uint32_t)s.size);
   return end;
+}
+
+bool Memory::FindSpace(size_t length, uint32_t &address) const {
+  std::vector<std::pair<uint32_t, uint32_t>> used;
+  for (auto &f : files) used.push_back({f.address, f.address + (uint32_t)f.data.size()});
+  std::sort(used.begin(), used.end());
+  uint32_t at = 0;
+  for (auto &u : used) {
+    if (u.first >= at + length) break;
+    at = std::max(at, u.second);
+  }
+  if (at + length > FileSystemBytes) return false;
+  address = at;
+  return true;
+}
+int Memory::AddFile(int type, bool def, const std::string &name, const std::vector<uint8_t> &data) {
+  uint32_t address;
+  if (files.size() >= FileEntries || !FindSpace(data.size(), address)) return -1;
+  if (def)
+    for (auto &f : files)
+      if (f.type == type) f.def = false;
+  files.push_back({type, address, def, name, data});
+  return files.size() - 1;
+}
+int Memory::File(const char *name) const {
+  for (size_t i = 0; i < files.size(); i++)
+    if (files[i].name == name) return i;
+  return -1;
 }

@@ -1,4 +1,5 @@
-// STAND-IN (see sim.h): the simulated controller's memory (its image table with the image data).
+// STAND-IN (see sim.h): the simulated controller's memory: its image table with the image data, and
+// its file system (a table of at most FileEntries files in FileSystemBytes of storage).
 // Where IMS_STANDIN_DIR is set, the memory lives in the file "controller.mem" in that folder (the
 // plain format of data.h), read before each use and written after each change, so that programs
 // sharing the folder share one controller; elsewhere it lives in the process only.
@@ -6,7 +7,9 @@
 #include <mutex>
 #include "data.h"
 
-const uint32_t MemoryBytes = 64u << 20;
+const uint32_t MemoryBytes = 64u << 20, FileSystemBytes = 1u << 20;
+const size_t FileEntries = 32;
+enum { NO_FILE, COMPENSATION_TABLE, TONE_BUFFER, DDS_SCRIPT, USER_DATA = 15 };
 
 struct StoredImage {
   int handle;
@@ -15,9 +18,21 @@ struct StoredImage {
   iMSImage image;
 };
 
+struct StoredFile {
+  int type;
+  uint32_t address;
+  bool def;
+  std::string name;
+  std::vector<uint8_t> data;
+};
+
 struct Memory {
   int next_handle = 1;
   std::vector<StoredImage> images;
+  std::vector<StoredFile> files;
+  bool FindSpace(size_t length, uint32_t &address) const;  // the first free gap that fits
+  int AddFile(int type, bool def, const std::string &name, const std::vector<uint8_t> &data);  // its index, or -1
+  int File(const char *name) const;  // its index, or -1
   StoredImage *Image(int handle);
   StoredImage *Image(const UUID &uuid);
   uint32_t End() const;  // the first address past what is stored
