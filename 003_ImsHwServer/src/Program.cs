@@ -21,9 +21,11 @@ using (var found = connections.Scan())
         Console.WriteLine("No controller found");
 }
 builder.Services.AddSingleton<ImagePlayerService>();
+builder.Services.AddSingleton<ToneBufferService>();
 
 var app = builder.Build();
 app.MapGrpcService<AppVersionService>();
 app.MapGrpcService<ImageTableService>();
 app.MapGrpcService<ImagePlayerService>();
+app.MapGrpcService<ToneBufferService>();
 app.Run();

@@ -39,6 +39,7 @@ static void Load(Memory &m) {
     f.data.assign(data.begin(), data.end());
     n.files.push_back(f);
   }
+  Read(r, n.tonebuffer);
   if (r.ok) m = n;
 }
 
@@ -55,6 +56,7 @@ static void Save(const Memory &m) {
   w.Key("files").Num(m.files.size());
   for (const StoredFile &f : m.files)
     w.Key("file").Num(f.type).Num(f.address).Num(f.def).Str(f.name).Str(std::string(f.data.begin(), f.data.end()));
+  Write(w, m.tonebuffer);
   o << '\n';
   o.close();
   rename((file + ".new").c_str(), file.c_str());

@@ -1,5 +1,6 @@
-// STAND-IN (see sim.h): the simulated controller's memory: its image table with the image data, and
-// its file system (a table of at most FileEntries files in FileSystemBytes of storage).
+// STAND-IN (see sim.h): the simulated controller's memory: its image table with the image data, its
+// tone buffer, and its file system (a table of at most FileEntries files in FileSystemBytes of
+// storage).
 // Where IMS_STANDIN_DIR is set, the memory lives in the file "controller.mem" in that folder (the
 // plain format of data.h), read before each use and written after each change, so that programs
 // sharing the folder share one controller; elsewhere it lives in the process only.
@@ -30,6 +31,7 @@ struct Memory {
   int next_handle = 1;
   std::vector<StoredImage> images;
   std::vector<StoredFile> files;
+  ToneBuffer tonebuffer{0};  // the tone buffer last downloaded (none: no entries)
   bool FindSpace(size_t length, uint32_t &address) const;  // the first free gap that fits
   int AddFile(int type, bool def, const std::string &name, const std::vector<uint8_t> &data);  // its index, or -1
   int File(const char *name) const;  // its index, or -1
