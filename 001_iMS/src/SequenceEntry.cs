@@ -112,9 +112,7 @@ namespace iMS {
     public System.TimeSpan SyncOutDelay {
         set
         {
-            // Convert.ToInt64 rounds TotalSeconds to a whole number, half to even: 1.4 s stores 1,
-            // 2.5 s stores 2, 3.5 s stores 4.
-            UnitFloatDuration val = new UnitFloatDuration((double)Convert.ToInt64(((System.TimeSpan)value).TotalSeconds));
+            UnitFloatDuration val = new UnitFloatDuration(((System.TimeSpan)value).TotalSeconds);
             iMSNETlibPINVOKE.SequenceEntry_SyncOutDelay_set(swigCPtr, UnitFloatDuration.getCPtr(val));
             if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
         }
@@ -124,9 +122,7 @@ namespace iMS {
             UnitFloatDuration ret = (cPtr == IntPtr.Zero) ? null : new UnitFloatDuration(cPtr, false);
             if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
 
-            // count()*1000 is taken as 100-ns ticks: a count of 2 gives 2000 ticks, which is 0.2
-            // ms.
-            return new System.TimeSpan(Convert.ToInt64(ret.count() * 1000d));
+            return System.TimeSpan.FromSeconds(ret.count());
         }
     }
 

@@ -19,14 +19,6 @@ enum { DOWNLOAD_FINISHED, DOWNLOAD_ERROR, VERIFY_SUCCESS, VERIFY_FAIL, DOWNLOAD_
        DOWNLOAD_FAIL_TRANSFER_ABORT, IMAGE_DOWNLOAD_NEW_HANDLE };
 enum { POINT_PROGRESS, IMAGE_STARTED, IMAGE_FINISHED };
 
-struct ImageTableEntry {
-  int Handle = 0;
-  uint32_t Address = 0;
-  int NPts = 0, Size = 0;
-  uint32_t Format = 0;
-  UUID uuid{};
-  std::string Name;
-};
 static ImageTableEntry EntryOf(const StoredImage &s) {
   return {s.handle, s.address, (int)s.image.items.size(), s.size, s.fmt, s.image.uuid, s.image.name};
 }

@@ -16,6 +16,36 @@
 typedef std::array<uint8_t, 16> UUID;
 UUID NewUUID();  // a random (version 4) UUID
 
+// How an element crosses: objects as pointers (a view, or a copy the caller owns), strings as char*,
+// bytes by value. Eq compares the content of two elements.
+template <class T> struct Elem {
+  typedef const T *In;
+  typedef T *Out;
+  static bool Null(In p) { return !p; }
+  static const T &Get(In p) { return *p; }
+  static Out View(T &v) { return &v; }
+  static Out Copy(const T &v) { return new T(v); }
+  static bool Eq(const T &a, const T &b) { return a == b; }
+};
+template <> struct Elem<std::string> {
+  typedef const char *In;
+  typedef char *Out;
+  static bool Null(In p) { return !p; }
+  static std::string Get(In p) { return p; }
+  static Out View(std::string &v) { return ReturnString(v); }
+  static Out Copy(const std::string &v) { return ReturnString(v); }
+  static bool Eq(const std::string &a, const std::string &b) { return a == b; }
+};
+template <> struct Elem<uint8_t> {
+  typedef uint8_t In;
+  typedef uint8_t Out;
+  static bool Null(In) { return false; }
+  static uint8_t Get(In p) { return p; }
+  static Out View(uint8_t &v) { return v; }
+  static Out Copy(const uint8_t &v) { return v; }
+  static bool Eq(uint8_t a, uint8_t b) { return a == b; }
+};
+
 // A container with the name, UUID and time of last change that the DequeBase_ / ListBase_ classes show.
 template <class Cont> struct Collection {
   typedef Cont Items;
@@ -27,35 +57,10 @@ template <class Cont> struct Collection {
   Collection() {}
   explicit Collection(const char *n) : name(n) {}
   Collection(unsigned n, const T &v, const char *nm = "") : items(n, v), name(nm) {}
-  bool operator==(const Collection &o) const { return items == o.items; }
+  bool operator==(const Collection &o) const {
+    return items.size() == o.items.size() && std::equal(items.begin(), items.end(), o.items.begin(), Elem<T>::Eq);
+  }
   void Touch() { modified = time(nullptr); }
-};
-
-// How an element crosses: objects as pointers (a view, or a copy the caller owns), strings as char*,
-// bytes by value. Equal(...) compares the content of two elements.
-template <class T> struct Elem {
-  typedef const T *In;
-  typedef T *Out;
-  static bool Null(In p) { return !p; }
-  static const T &Get(In p) { return *p; }
-  static Out View(T &v) { return &v; }
-  static Out Copy(const T &v) { return new T(v); }
-};
-template <> struct Elem<std::string> {
-  typedef const char *In;
-  typedef char *Out;
-  static bool Null(In p) { return !p; }
-  static std::string Get(In p) { return p; }
-  static Out View(std::string &v) { return ReturnString(v); }
-  static Out Copy(const std::string &v) { return ReturnString(v); }
-};
-template <> struct Elem<uint8_t> {
-  typedef uint8_t In;
-  typedef uint8_t Out;
-  static bool Null(In) { return false; }
-  static uint8_t Get(In p) { return p; }
-  static Out View(uint8_t &v) { return v; }
-  static Out Copy(const uint8_t &v) { return v; }
 };
 
 template <class C> typename C::Items::iterator At(C *c, long i) { return std::next(c->items.begin(), i); }
@@ -70,6 +75,8 @@ inline bool OutOfRange(long index, long count, size_t size, int past) {
 }
 
 #define ELEM(C) Elem<C::T>
+// The position of the first element equal to v.
+#define FIND(C, v) std::find_if(c->items.begin(), c->items.end(), [&](const C::T &x) { return ELEM(C)::Eq(x, ELEM(C)::Get(v)); })
 #define NULLCHECK(C, v, ret) \
   if (ELEM(C)::Null(v)) { SetArgumentNullException(#C " element is null", "value"); return ret; }
 
@@ -94,10 +101,10 @@ inline bool OutOfRange(long index, long count, size_t size, int past) {
   } \
   EXPORT void C##_Clear(C *c) { c->items.clear(); c->Touch(); } \
   EXPORT int C##_Contains(C *c, ELEM(C)::In v) { \
-    NULLCHECK(C, v, false) return std::find(c->items.begin(), c->items.end(), ELEM(C)::Get(v)) != c->items.end(); \
+    NULLCHECK(C, v, false) return FIND(C, v) != c->items.end(); \
   } \
   EXPORT int C##_IndexOf(C *c, ELEM(C)::In v) { \
-    NULLCHECK(C, v, -1) auto it = std::find(c->items.begin(), c->items.end(), ELEM(C)::Get(v)); \
+    NULLCHECK(C, v, -1) auto it = FIND(C, v); \
     return it == c->items.end() ? -1 : (int)std::distance(c->items.begin(), it); \
   } \
   EXPORT void C##_Insert(C *c, int i, ELEM(C)::In v) { \
@@ -109,7 +116,7 @@ inline bool OutOfRange(long index, long count, size_t size, int past) {
     C::Items copy = o->items; c->items.insert(At(c, i), copy.begin(), copy.end()); c->Touch(); \
   } \
   EXPORT int C##_Remove(C *c, ELEM(C)::In v) { \
-    NULLCHECK(C, v, false) auto it = std::find(c->items.begin(), c->items.end(), ELEM(C)::Get(v)); \
+    NULLCHECK(C, v, false) auto it = FIND(C, v); \
     if (it == c->items.end()) return false; \
     c->items.erase(it); c->Touch(); return true; \
   } \

@@ -59,7 +59,33 @@ struct iMSImage : DequeBase_ImagePoint {
   using DequeBase_ImagePoint::DequeBase_ImagePoint;
 };
 
-struct SequenceEntry;
+// Sequence entries are shared (the binding holds a std::shared_ptr for each wrapper). An entry
+// compares through Equals, which a managed override (the director) takes over where there is one.
+struct SequenceEntry : std::enable_shared_from_this<SequenceEntry> {
+  bool (*director)(void *rhs) = nullptr;  // called with a new shared_ptr to rhs, which the caller owns
+  UUID uuid{};
+  int rpts = 0;
+  MHz offset[4];
+  UnitFloatDuration sync_out_delay;
+  virtual ~SequenceEntry() {}
+  virtual bool Same(const SequenceEntry &o) const {  // the native Equals
+    return uuid == o.uuid && rpts == o.rpts && std::equal(offset, offset + 4, o.offset) && sync_out_delay.n == o.sync_out_delay.n;
+  }
+  bool Equals(const SequenceEntry &o) const {
+    if (!director) return Same(o);
+    return director(new std::shared_ptr<SequenceEntry>(std::const_pointer_cast<SequenceEntry>(o.shared_from_this())));
+  }
+};
+template <> struct Elem<std::shared_ptr<SequenceEntry>> {
+  typedef std::shared_ptr<SequenceEntry> T;
+  typedef const T *In;
+  typedef T *Out;
+  static bool Null(In p) { return !p || !*p; }
+  static const T &Get(In p) { return *p; }
+  static Out View(T &v) { return new T(v); }
+  static Out Copy(const T &v) { return new T(v); }
+  static bool Eq(const T &a, const T &b) { return a->Equals(*b); }
+};
 struct ImageSequence : Collection<std::list<std::shared_ptr<SequenceEntry>>> {
   int action = 0, value = 0;
   std::shared_ptr<ImageSequence> insert_before;

@@ -19,6 +19,15 @@ struct StoredImage {
   iMSImage image;
 };
 
+struct ImageTableEntry {
+  int Handle = 0;
+  uint32_t Address = 0;
+  int NPts = 0, Size = 0;
+  uint32_t Format = 0;
+  UUID uuid{};
+  std::string Name;
+};
+
 struct StoredFile {
   int type;
   uint32_t address;
