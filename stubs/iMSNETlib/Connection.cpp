@@ -184,6 +184,7 @@ DELETE(IMSSystem)
 EXPORT void IMSSystem_Connect(IMSSystem *s) {
   s->conn->open = true;
   s->conn->ctlr = Controller::The().Describe();
+  ApplyStartup();
 }
 EXPORT void IMSSystem_Disconnect(IMSSystem *s) { s->conn->open = false; }
 EXPORT int IMSSystem_Open_get(IMSSystem *s) { return s->conn->open; }

@@ -40,6 +40,12 @@ static void Load(Memory &m) {
     n.files.push_back(f);
   }
   Read(r, n.tonebuffer);
+  r.Key("startup");
+  n.has_startup = r.Num() != 0;
+#define READ_VALUE(T, F) n.startup.F = (T)r.Num();
+#define READ_OBJECT(T, F) NumberOf(n.startup.F) = r.Num();
+  STARTUP_VALUES(READ_VALUE)
+  STARTUP_OBJECTS(READ_OBJECT)
   if (r.ok) m = n;
 }
 
@@ -57,6 +63,12 @@ static void Save(const Memory &m) {
   for (const StoredFile &f : m.files)
     w.Key("file").Num(f.type).Num(f.address).Num(f.def).Str(f.name).Str(std::string(f.data.begin(), f.data.end()));
   Write(w, m.tonebuffer);
+  StartupConfiguration s = m.startup;
+  w.Key("startup").Num(m.has_startup);
+#define WRITE_VALUE(T, F) w.Num(s.F);
+#define WRITE_OBJECT(T, F) w.Num(NumberOf(s.F));
+  STARTUP_VALUES(WRITE_VALUE)
+  STARTUP_OBJECTS(WRITE_OBJECT)
   o << '\n';
   o.close();
   rename((file + ".new").c_str(), file.c_str());

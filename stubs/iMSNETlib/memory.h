@@ -1,6 +1,6 @@
 // STAND-IN (see sim.h): the simulated controller's memory: its image table with the image data, its
-// tone buffer, and its file system (a table of at most FileEntries files in FileSystemBytes of
-// storage).
+// tone buffer, its file system (a table of at most FileEntries files in FileSystemBytes of storage)
+// and its stored startup configuration.
 // Where IMS_STANDIN_DIR is set, the memory lives in the file "controller.mem" in that folder (the
 // plain format of data.h), read before each use and written after each change, so that programs
 // sharing the folder share one controller; elsewhere it lives in the process only.
@@ -36,11 +36,34 @@ struct StoredFile {
   std::vector<uint8_t> data;
 };
 
+// The startup configuration's fields: values, and unit objects (by their number).
+#define STARTUP_VALUES(X)                                                                                        \
+  X(int, AmplitudeControlSource) X(int, RFGate) X(int, RFBias12) X(int, RFBias34) X(int, ExtEquipmentEnable)     \
+  X(int, LTBUseAmplitudeCompensation) X(int, LTBUsePhaseCompensation) X(int, LTBControlSource)                  \
+  X(uint8_t, LocalToneIndex) X(int, ChannelReversal) X(int, ImageUseAmplitudeCompensation)                      \
+  X(int, ImageUsePhaseCompensation) X(int, upd_clk) X(int, XYCompEnable) X(int, LEDGreen) X(int, LEDYellow)      \
+  X(int, LEDRed) X(uint8_t, GPOutput) X(int, ResetOnUnhealthy) X(int, CommsHealthyCheckEnabled)                 \
+  X(unsigned, CommsHealthyCheckTimerMilliseconds) X(int, SyncDigitalSource) X(int, SyncAnalogASource)           \
+  X(int, SyncAnalogBSource) X(int, PLLMode) X(int, PhaseAccClear)
+#define STARTUP_OBJECTS(X)                                                                                       \
+  X(Percent, RFAmplitudeCh1) X(Percent, RFAmplitudeCh2) X(Percent, RFAmplitudeCh3) X(Percent, RFAmplitudeCh4)  \
+  X(Percent, DDSPower) X(Degrees, PhaseTuneCh1) X(Degrees, PhaseTuneCh2) X(Degrees, PhaseTuneCh3)               \
+  X(Degrees, PhaseTuneCh4) X(kHz, ExtClockFrequency)
+#define STARTUP_FIELD(T, F) T F{};
+struct StartupConfiguration {
+  STARTUP_VALUES(STARTUP_FIELD)
+  STARTUP_OBJECTS(STARTUP_FIELD)
+};
+inline double &NumberOf(Value &x) { return x.v; }
+inline double &NumberOf(Frequency &x) { return x.hz; }
+
 struct Memory {
   int next_handle = 1;
   std::vector<StoredImage> images;
   std::vector<StoredFile> files;
   ToneBuffer tonebuffer{0};  // the tone buffer last downloaded (none: no entries)
+  bool has_startup = false;
+  StartupConfiguration startup;
   bool FindSpace(size_t length, uint32_t &address) const;  // the first free gap that fits
   int AddFile(int type, bool def, const std::string &name, const std::vector<uint8_t> &data);  // its index, or -1
   int File(const char *name) const;  // its index, or -1

@@ -48,3 +48,5 @@ struct IMSSystem { std::shared_ptr<Connection> conn; };
 
 // The controller an IMSSystem is connected to, or null with an ApplicationException pending.
 Controller *Connected(IMSSystem *s);
+// Puts the stored startup configuration in effect (at each connection).
+void ApplyStartup();
