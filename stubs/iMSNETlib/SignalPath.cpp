@@ -92,6 +92,8 @@ struct PathState {
     return p;
   }
 };
+double RFAmplitude(int channel) { return PathState::The().amplitude[channel].v; }
+
 struct SignalPath {
   IMSSystem sys;
   Events events;

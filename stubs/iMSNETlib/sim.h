@@ -50,3 +50,5 @@ struct IMSSystem { std::shared_ptr<Connection> conn; };
 Controller *Connected(IMSSystem *s);
 // Puts the stored startup configuration in effect (at each connection).
 void ApplyStartup();
+// The RF amplitude (percent) set on a channel (0..3) of the signal path.
+double RFAmplitude(int channel);
