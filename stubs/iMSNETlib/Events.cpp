@@ -1,5 +1,10 @@
 // STAND-IN (see events.h): the IEventHandler director and event subscriptions.
+#include <set>
 #include "events.h"
+
+// The handlers alive: one deleted (its managed object disposed or collected) is no longer called.
+static std::mutex live_mutex;
+static std::set<IEventHandler *> live;
 
 void Events::Subscribe(int msg, IEventHandler *h) {
   std::lock_guard<std::mutex> l(m);
@@ -15,15 +20,27 @@ void Events::Unsubscribe(int msg, IEventHandler *h) {
     }
 }
 std::vector<IEventHandler *> Events::For(int msg) {
-  std::lock_guard<std::mutex> l(m);
+  std::lock_guard<std::mutex> l(m), k(live_mutex);
   std::vector<IEventHandler *> r;
   auto range = subs.equal_range(msg);
-  for (auto it = range.first; it != range.second; ++it) r.push_back(it->second);
+  for (auto it = range.first; it != range.second; ++it)
+    if (live.count(it->second)) r.push_back(it->second);
   return r;
 }
 
-EXPORT IEventHandler *new_IEventHandler() { return new IEventHandler; }
-DELETE(IEventHandler)
+EXPORT IEventHandler *new_IEventHandler() {
+  IEventHandler *h = new IEventHandler;
+  std::lock_guard<std::mutex> l(live_mutex);
+  live.insert(h);
+  return h;
+}
+EXPORT void delete_IEventHandler(IEventHandler *h) {
+  {
+    std::lock_guard<std::mutex> l(live_mutex);
+    live.erase(h);
+  }
+  delete h;
+}
 EXPORT void IEventHandler_director_connect(IEventHandler *h, void (*a0)(void *, int), void (*a1)(void *, int, int),
                                            void (*a2)(void *, int, int, int), void (*a3)(void *, int, double),
                                            void (*a4)(void *, int, int, ByteVector *)) {

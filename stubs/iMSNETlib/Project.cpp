@@ -1,6 +1,7 @@
 // STAND-IN (see stubs.h): image projects, saved to and loaded from the stand-in's own plain file
 // format (data.h): a header line "IMSPROJECT 1", then the image groups, the free images, the tone
-// buffers and the compensation functions, each a count followed by its objects, then "END".
+// buffers and the compensation functions, each a count followed by its objects, then "END". (An
+// image group's sequence is not part of the file.)
 #include <cstdio>
 #include <fstream>
 #include <sstream>
