@@ -193,7 +193,7 @@ EXPORT char *IMSSystem_ConnPort_get(IMSSystem *s) { return ReturnString(s->conn-
 
 Controller *Connected(IMSSystem *s) {
   NEED(s, nullptr)
-  if (!s->conn->open) {
+  if (!Open(*s)) {
     SetApplicationException("The system is not connected");
     return nullptr;
   }

@@ -97,6 +97,16 @@ int ChannelIndex(const RFChannel *c) {
   }
   return c->value - ChannelMin;
 }
+bool ChannelRange(const RFChannel *c, int &first, int &last) {
+  NEED(c, false)
+  if (c->value == ChannelAll) {
+    first = 0;
+    last = ChannelMax - ChannelMin;
+    return true;
+  }
+  first = last = ChannelIndex(c);
+  return first >= 0;
+}
 EXPORT RFChannel *new_RFChannel__SWIG_0() { return new RFChannel; }
 EXPORT RFChannel *new_RFChannel__SWIG_1(int v) { return new RFChannel{v}; }
 DELETE(RFChannel)
@@ -135,10 +145,7 @@ OBJECT(FAP, phase, Degrees)
   EXPORT int C##_Equals(C *a, C *b) { NEED(b, false) return *a == *b; } \
   EXPORT FAP *C##_GetFAP(C *p, RFChannel *c) { int i = ChannelIndex(c); return i < 0 ? nullptr : &p->ch[i]; } \
   EXPORT void C##_SetAll(C *p, FAP *f) { NEED(f, ) std::fill(p->ch, p->ch + 4, *f); } \
-  EXPORT void C##_SetFAP(C *p, RFChannel *c, FAP *f) { \
-    NEED(c, ) NEED(f, ) if (c->value == ChannelAll) return C##_SetAll(p, f); \
-    int i = ChannelIndex(c); if (i >= 0) p->ch[i] = *f; \
-  } \
+  EXPORT void C##_SetFAP(C *p, RFChannel *c, FAP *f) { NEED(c, ) NEED(f, ) SetChannels(c, p->ch, *f); } \
   CHANNEL(C, 1, 0) CHANNEL(C, 2, 1) CHANNEL(C, 3, 2) CHANNEL(C, 4, 3)
 #define CHANNEL(C, n, i) \
   FIELD(C, FreqCh##n, MHz, ch[i].freq) FIELD(C, AmplCh##n, Percent, ch[i].ampl) FIELD(C, PhaseCh##n, Degrees, ch[i].phase)

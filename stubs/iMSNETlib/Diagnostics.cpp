@@ -53,7 +53,6 @@ static Percent Pct(double v) {
   p.v = v;
   return p;
 }
-static bool Open(const IMSSystem &s) { return s.conn && s.conn->open; }
 
 enum { AOD_TEMP_UPDATE, RFA_TEMP_UPDATE, SYN_LOGGED_HOURS, AOD_LOGGED_HOURS, RFA_LOGGED_HOURS, DIAGNOSTICS_UPDATE_AVAILABLE };
 enum { SYNTH, AO_DEVICE, RF_AMPLIFIER };
@@ -142,15 +141,9 @@ EXPORT int VCO_TrackingMode(VCO *v, int out, int mode) {
   v->tracking[out] = mode;
   return true;
 }
-// Sets a value of one channel, or of all; false where the system isn't connected or the channel
-// doesn't exist.
-template <class T> static int PerChannel(VCO *v, RFChannel *c, T *values, const T &x) {
-  if (!Open(v->sys)) return false;
-  int first = !c || c->value == ChannelAll ? 0 : ChannelIndex(c), last = !c || c->value == ChannelAll ? 3 : first;
-  if (first < 0) return false;
-  for (int i = first; i <= last; i++) values[i] = x;
-  return true;
-}
+// Sets a value of the channels c names (all where c is null); false where the system isn't connected
+// or the channel doesn't exist.
+template <class T> static int PerChannel(VCO *v, RFChannel *c, T *values, const T &x) { return Open(v->sys) && SetChannels(c, values, x); }
 EXPORT int VCO_SetFrequencyRange__SWIG_0(VCO *v, MHz *lo, MHz *hi, RFChannel *c) {
   NEED(lo, false) NEED(hi, false) NEED(c, false) return PerChannel(v, c, v->freq_lo, *lo) && PerChannel(v, c, v->freq_hi, *hi);
 }

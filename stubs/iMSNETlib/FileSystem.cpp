@@ -24,8 +24,6 @@ FS_ENTRY(uint32_t, Length)
 FS_ENTRY(int, IsDefault)
 EXPORT char *FileSystemTableEntry_Name_get(FileSystemTableEntry *e) { return ReturnString(e->Name); }
 
-static bool Open(const IMSSystem &s) { return s.conn && s.conn->open; }
-
 // The table of the controller that a system is connected to, read anew at each call.
 struct FileSystemTableViewer { IMSSystem sys; };
 EXPORT FileSystemTableViewer *new_FileSystemTableViewer(IMSSystem *s) { return s ? new FileSystemTableViewer{*s} : new FileSystemTableViewer{}; }
@@ -81,17 +79,21 @@ struct FileSystemManager { IMSSystem sys; };
 EXPORT FileSystemManager *new_FileSystemManager(IMSSystem *s) { return new FileSystemManager{s ? *s : IMSSystem{}}; }
 DELETE(FileSystemManager)
 
-// Runs an action on the entry at an index, or named; false where there is none.
-template <class F> static int OnEntry(FileSystemManager *fsm, int i, F action) {
-  Access a;
+// Runs an action on the entry at an index of the table that a holds; false where there is none.
+template <class F> static int OnEntry(Access &a, FileSystemManager *fsm, int i, F action) {
   if (!Open(fsm->sys) || i < 0 || i >= (int)a.m.files.size()) return false;
   bool done = action(a.m, i);
   if (done) a.Changed();
   return done;
 }
+template <class F> static int OnEntry(FileSystemManager *fsm, int i, F action) {
+  Access a;
+  return OnEntry(a, fsm, i, action);
+}
 template <class F> static int OnEntry(FileSystemManager *fsm, const char *name, F action) {
   NEED(name, false)
-  return OnEntry(fsm, Open(fsm->sys) ? Access().m.File(name) : -1, action);
+  Access a;
+  return OnEntry(a, fsm, a.m.File(name), action);
 }
 static bool Delete(Memory &m, int i) {
   m.files.erase(m.files.begin() + i);

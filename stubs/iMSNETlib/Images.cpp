@@ -56,7 +56,6 @@ EXPORT char *ImageTableEntry_Name_get(ImageTableEntry *e) { return ReturnString(
 struct ImageTableViewer { IMSSystem sys; };
 EXPORT ImageTableViewer *new_ImageTableViewer(IMSSystem *s) { return s ? new ImageTableViewer{*s} : new ImageTableViewer{}; }
 DELETE(ImageTableViewer)
-static bool Open(IMSSystem &s) { return s.conn && s.conn->open; }
 EXPORT int ImageTableViewer_Entries(ImageTableViewer *v) { return Open(v->sys) ? (int)Access().m.images.size() : 0; }
 EXPORT ImageTableEntry *ImageTableViewer_getitemcopy(ImageTableViewer *v, int i) {
   Access a;
@@ -64,19 +63,22 @@ EXPORT ImageTableEntry *ImageTableViewer_getitemcopy(ImageTableViewer *v, int i)
   if (OutOfRange(i, 0, n, 1)) return nullptr;
   return new ImageTableEntry(EntryOf(a.m.images[i]));
 }
-EXPORT int ImageTableViewer_Erase__SWIG_0(ImageTableViewer *v, unsigned i) {
-  Access a;
+// Erases the image at a position of the table that a holds; false where there is none.
+static int EraseAt(Access &a, ImageTableViewer *v, size_t i) {
   if (!Open(v->sys) || i >= a.m.images.size()) return false;
   a.m.images.erase(a.m.images.begin() + i);
   a.Changed();
   return true;
 }
+EXPORT int ImageTableViewer_Erase__SWIG_0(ImageTableViewer *v, unsigned i) {
+  Access a;
+  return EraseAt(a, v, i);
+}
 EXPORT int ImageTableViewer_Erase__SWIG_1(ImageTableViewer *v, ImageTableEntry *e) {
   NEED(e, false)
   Access a;
-  for (size_t i = 0; Open(v->sys) && i < a.m.images.size(); i++)
-    if (a.m.images[i].handle == e->Handle) return ImageTableViewer_Erase__SWIG_0(v, i);
-  return false;
+  auto it = std::find_if(a.m.images.begin(), a.m.images.end(), [&](const StoredImage &s) { return s.handle == e->Handle; });
+  return EraseAt(a, v, it - a.m.images.begin());
 }
 EXPORT ImageTable *IMSController_ImgTable(IMSController *c) { return c->valid ? (ImageTable *)&Controller::The() : nullptr; }
 
@@ -137,11 +139,7 @@ EXPORT int ImageDownload_StartVerify(ImageDownload *d) {
   {
     Access a;
     StoredImage *s = a.m.Image(d->image.uuid);
-    const auto &want = d->image.items;
-    const auto &have = s ? s->image.items : decltype(d->image.items)();
-    size_t n = std::min(want.size(), have.size());
-    d->verify_errors = std::max(want.size(), have.size()) - n;
-    for (size_t i = 0; i < n; i++) d->verify_errors += !(want[i] == have[i]);
+    d->verify_errors = s ? Mismatches(d->image.items, s->image.items) : d->image.items.size();
   }
   d->events.Raise(d, d->verify_errors ? VERIFY_FAIL : VERIFY_SUCCESS, d->verify_errors);
   return true;

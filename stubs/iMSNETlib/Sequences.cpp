@@ -24,12 +24,6 @@ enum { DISCARD, RECYCLE, STOP_DISCARD, STOP_RECYCLE, REPEAT, REPEAT_FROM, INSERT
 enum { SEQUENCE_START, SEQUENCE_FINISHED, SEQUENCE_ERROR, SEQUENCE_TONE, SEQUENCE_POSITION };
 enum { RPT_NONE, RPT_PROGRAM, RPT_FOREVER };
 
-static int Index(RFChannel *c, int *all) {
-  NEED(c, -1)
-  *all = c->value == ChannelAll;
-  return *all ? 0 : ChannelIndex(c);
-}
-
 // Sequence entries.
 EXPORT SequenceEntryPtr *new_SequenceEntry__SWIG_0() { return new SequenceEntryPtr(std::make_shared<SequenceEntry>()); }
 EXPORT SequenceEntryPtr *new_SequenceEntry__SWIG_1(UUID *u, int rpts) {
@@ -45,15 +39,9 @@ EXPORT void delete_SequenceEntry(SequenceEntryPtr *p) { delete p; }
 EXPORT void SequenceEntry_director_connect(SequenceEntryPtr *p, bool (*d)(void *)) { (*p)->director = d; }
 EXPORT int SequenceEntry_Equals(SequenceEntryPtr *p, SequenceEntryPtr *o) { NEED(o, false) NEED(*o, false) return (*p)->Same(**o); }
 EXPORT void SequenceEntry_SetFrequencyOffset__SWIG_0(SequenceEntryPtr *p, MHz *f, RFChannel *c) {
-  NEED(f, )
-  int all = 0, i = Index(c, &all);
-  if (all) std::fill((*p)->offset, (*p)->offset + 4, *f);
-  else if (i >= 0) (*p)->offset[i] = *f;
+  NEED(f, ) NEED(c, ) SetChannels(c, (*p)->offset, *f);
 }
-EXPORT void SequenceEntry_SetFrequencyOffset__SWIG_1(SequenceEntryPtr *p, MHz *f) {
-  RFChannel all{ChannelAll};
-  SequenceEntry_SetFrequencyOffset__SWIG_0(p, f, &all);
-}
+EXPORT void SequenceEntry_SetFrequencyOffset__SWIG_1(SequenceEntryPtr *p, MHz *f) { NEED(f, ) SetChannels(nullptr, (*p)->offset, *f); }
 EXPORT MHz *SequenceEntry_GetFrequencyOffset(SequenceEntryPtr *p, RFChannel *c) {
   int i = ChannelIndex(c);
   return i < 0 ? nullptr : &(*p)->offset[i];
@@ -206,8 +194,7 @@ struct Queue {
   int entry = 0, repeats_done = 0;
   std::chrono::steady_clock::time_point entry_start;
   double entry_rate = 0;
-  void Raise(int msg, int p);
-  void Raise(int msg, int p, int q);
+  template <class... P> void Raise(int msg, P... params);
   void Run();
   bool Wait(std::unique_lock<std::mutex> &l, double seconds);
   void Terminate(std::unique_lock<std::mutex> &l);
@@ -224,21 +211,14 @@ struct SequenceManager {
   IMSSystem sys;
   Events events;
 };
-void Queue::Raise(int msg, int p) {
+// Raises an event on every SequenceManager.
+template <class... P> void Queue::Raise(int msg, P... params) {
   std::vector<SequenceManager *> ms;
   {
     std::lock_guard<std::mutex> l(m);
     ms = managers;
   }
-  for (auto s : ms) s->events.Raise(s, msg, p);
-}
-void Queue::Raise(int msg, int p, int q) {
-  std::vector<SequenceManager *> ms;
-  {
-    std::lock_guard<std::mutex> l(m);
-    ms = managers;
-  }
-  for (auto s : ms) s->events.Raise(s, msg, p, q);
+  for (auto s : ms) s->events.Raise(s, msg, params...);
 }
 
 // Waits the time given while playing (paused time doesn't count); false where it was stopped.
@@ -278,7 +258,7 @@ void Queue::Run() {
   std::unique_lock<std::mutex> l(m);
   cv.wait(l, [&] { return stop || triggered; });
   while (!stop && !seqs.empty()) {
-    size_t queued = seqs.size();
+    int queued = seqs.size();
     l.unlock();
     Raise(SEQUENCE_START, queued);
     l.lock();
@@ -314,7 +294,7 @@ void Queue::Run() {
     if (stop && !stop_at_end) break;
     if (seqs.empty()) break;
     Terminate(l);
-    size_t left = seqs.size();
+    int left = seqs.size();
     bool ends = stop || stop_at_end || seqs.empty();
     if (ends) running = false;
     l.unlock();
@@ -333,8 +313,6 @@ VALUE(SequenceManager_SeqConfiguration, int_ext, int)
 VALUE(SequenceManager_SeqConfiguration, trig, int)
 VALUE(SequenceManager_SeqConfiguration, clk_pol, int)
 VALUE(SequenceManager_SeqConfiguration, trig_pol, int)
-
-static bool Open(const IMSSystem &s) { return s.conn && s.conn->open; }
 
 EXPORT SequenceManager *new_SequenceManager(IMSSystem *s) {
   SequenceManager *m = new SequenceManager{s ? *s : IMSSystem{}};

@@ -102,60 +102,55 @@ EXPORT SignalPath *new_SignalPath(IMSSystem *s) { return new SignalPath{s ? *s :
 DELETE(SignalPath)
 EVENTS(SignalPath, SignalPathEvent)
 
-static bool Open(SignalPath *p) { return p->sys.conn && p->sys.conn->open; }
-// Sets a value for one channel, or for all of them.
+// Sets a value for the channels c names (all of them where c is null).
 template <class T> static bool ForChannels(SignalPath *p, RFChannel *c, T *values, const T &v) {
-  if (!Open(p)) return false;
-  if (c && c->value == ChannelAll) std::fill(values, values + 4, v);
-  else {
-    int i = ChannelIndex(c);
-    if (i < 0) return false;
-    values[i] = v;
-  }
-  return true;
+  return Open(p->sys) && SetChannels(c, values, v);
 }
 #define SETTING(Name, Params, ...) \
   EXPORT int SignalPath_##Name Params { \
-    if (!Open(p)) return false; \
+    if (!Open(p->sys)) return false; \
     PathState &s = PathState::The(); \
     __VA_ARGS__; \
     return true; \
   }
-static RFChannel All{ChannelAll};
 
 EXPORT int SignalPath_UpdateDDSPowerLevel(SignalPath *p, Percent *power) {
   NEED(power, false)
-  if (!Open(p)) return false;
+  if (!Open(p->sys)) return false;
   PathState::The().dds_power = *power;
   p->events.Raise(p, RX_DDS_POWER, power->v);
   return true;
 }
-EXPORT int SignalPath_UpdateRFAmplitude__SWIG_0(SignalPath *p, int src, Percent *a, RFChannel *c) {
-  NEED(a, false) NEED(c, false)
+// The amplitude and its control source, of the channels c names (all where c is null).
+static int Amplitude(SignalPath *p, int src, Percent *a, RFChannel *c) {
+  NEED(a, false)
   return ForChannels(p, c, PathState::The().amplitude, *a) && ForChannels(p, c, PathState::The().amplitude_source, src);
 }
-EXPORT int SignalPath_UpdateRFAmplitude__SWIG_1(SignalPath *p, int src, Percent *a) { return SignalPath_UpdateRFAmplitude__SWIG_0(p, src, a, &All); }
+EXPORT int SignalPath_UpdateRFAmplitude__SWIG_0(SignalPath *p, int src, Percent *a, RFChannel *c) {
+  NEED(a, false) NEED(c, false) return Amplitude(p, src, a, c);
+}
+EXPORT int SignalPath_UpdateRFAmplitude__SWIG_1(SignalPath *p, int src, Percent *a) { return Amplitude(p, src, a, nullptr); }
 EXPORT int SignalPath_SwitchRFAmplitudeControlSource__SWIG_0(SignalPath *p, int src, RFChannel *c) {
   NEED(c, false) return ForChannels(p, c, PathState::The().amplitude_source, src);
 }
-EXPORT int SignalPath_SwitchRFAmplitudeControlSource__SWIG_1(SignalPath *p, int src) { return ForChannels(p, &All, PathState::The().amplitude_source, src); }
+EXPORT int SignalPath_SwitchRFAmplitudeControlSource__SWIG_1(SignalPath *p, int src) { return ForChannels(p, nullptr, PathState::The().amplitude_source, src); }
 EXPORT int SignalPath_UpdatePhaseTuning(SignalPath *p, RFChannel *c, Degrees *d) { NEED(c, false) NEED(d, false) return ForChannels(p, c, PathState::The().phase, *d); }
 SETTING(SetChannelReversal, (SignalPath * p, int on), s.reversal = on)
 SETTING(EnableImagePathCompensation, (SignalPath * p, int a, int ph), s.ampl_comp = a; s.phase_comp = ph)
 SETTING(EnableXYPhaseCompensation, (SignalPath * p, int on), s.xy_comp = on)
 EXPORT int SignalPath_SetXYChannelDelay(SignalPath *p, NanoSeconds *d) {
-  NEED(d, false) if (!Open(p)) return false;
+  NEED(d, false) if (!Open(p->sys)) return false;
   PathState::The().xy_delay = *d;
   return true;
 }
 EXPORT int SignalPath_SetChannelDelay(SignalPath *p, NanoSeconds *a, NanoSeconds *b) {
-  NEED(a, false) NEED(b, false) if (!Open(p)) return false;
+  NEED(a, false) NEED(b, false) if (!Open(p->sys)) return false;
   PathState::The().delay[0] = *a;
   PathState::The().delay[1] = *b;
   return true;
 }
 EXPORT int SignalPath_SetRFDutyCycle(SignalPath *p, int on, NanoSeconds *d, NanoSeconds *w) {
-  NEED(d, false) NEED(w, false) if (!Open(p)) return false;
+  NEED(d, false) NEED(w, false) if (!Open(p->sys)) return false;
   PathState &s = PathState::The();
   s.duty_cycle = on;
   s.duty_delay = *d;
@@ -163,7 +158,7 @@ EXPORT int SignalPath_SetRFDutyCycle(SignalPath *p, int on, NanoSeconds *d, Nano
   return true;
 }
 EXPORT int SignalPath_SetCalibrationTone(SignalPath *p, FAP *f) {
-  NEED(f, false) if (!Open(p)) return false;
+  NEED(f, false) if (!Open(p->sys)) return false;
   PathState::The().tone = *f;
   PathState::The().tone_on = true;
   return true;
@@ -171,10 +166,10 @@ EXPORT int SignalPath_SetCalibrationTone(SignalPath *p, FAP *f) {
 SETTING(ClearTone, (SignalPath * p), s.tone_on = false)
 EXPORT int SignalPath_SetCalibrationChannelLock(SignalPath *p, RFChannel *c) { NEED(c, false) return ForChannels(p, c, PathState::The().locked, true); }
 EXPORT int SignalPath_ClearCalibrationChannelLock__SWIG_0(SignalPath *p, RFChannel *c) { NEED(c, false) return ForChannels(p, c, PathState::The().locked, false); }
-EXPORT int SignalPath_ClearCalibrationChannelLock__SWIG_1(SignalPath *p) { return ForChannels(p, &All, PathState::The().locked, false); }
+EXPORT int SignalPath_ClearCalibrationChannelLock__SWIG_1(SignalPath *p) { return ForChannels(p, nullptr, PathState::The().locked, false); }
 EXPORT int SignalPath_GetCalibrationChannelLockState(SignalPath *p, RFChannel *c) {
   int i = ChannelIndex(c);
-  return i >= 0 && Open(p) && PathState::The().locked[i];
+  return i >= 0 && Open(p->sys) && PathState::The().locked[i];
 }
 SETTING(PhaseResync, (SignalPath * p), (void)s)
 SETTING(AutoPhaseResync__SWIG_0, (SignalPath * p, int on), s.auto_resync = on)
@@ -182,7 +177,7 @@ SETTING(AutoPhaseResync__SWIG_1, (SignalPath * p), s.auto_resync = true)
 SETTING(ExtPhaseResync__SWIG_0, (SignalPath * p, int on), s.ext_resync = on)
 SETTING(ExtPhaseResync__SWIG_1, (SignalPath * p), s.ext_resync = true)
 EXPORT int SignalPath_SetEnhancedToneMode(SignalPath *p, SweepTone *a, SweepTone *b, SweepTone *c, SweepTone *d) {
-  NEED(a, false) NEED(b, false) NEED(c, false) NEED(d, false) if (!Open(p)) return false;
+  NEED(a, false) NEED(b, false) NEED(c, false) NEED(d, false) if (!Open(p->sys)) return false;
   PathState &s = PathState::The();
   SweepTone *t[4] = {a, b, c, d};
   for (int i = 0; i < 4; i++) {
@@ -195,15 +190,15 @@ EXPORT int SignalPath_SetEnhancedToneChannel(SignalPath *p, RFChannel *c, SweepT
   NEED(c, false) NEED(t, false)
   return ForChannels(p, c, PathState::The().sweep, *t) && ForChannels(p, c, PathState::The().sweeping, true);
 }
-EXPORT int SignalPath_ClearEnhancedToneMode(SignalPath *p) { return ForChannels(p, &All, PathState::The().sweeping, false); }
+EXPORT int SignalPath_ClearEnhancedToneMode(SignalPath *p) { return ForChannels(p, nullptr, PathState::The().sweeping, false); }
 EXPORT int SignalPath_ClearEnhancedToneChannel(SignalPath *p, RFChannel *c) { NEED(c, false) return ForChannels(p, c, PathState::The().sweeping, false); }
 EXPORT int SignalPath_AssignSynchronousOutput(SignalPath *p, int sink, int src) {
-  if (!Open(p) || sink < 0 || sink > 2) return false;
+  if (!Open(p->sys) || sink < 0 || sink > 2) return false;
   PathState::The().sync_src[sink] = src;
   return true;
 }
 EXPORT int SignalPath_ConfigureSyncDigitalOutput(SignalPath *p, NanoSeconds *d, NanoSeconds *w) {
-  NEED(d, false) NEED(w, false) if (!Open(p)) return false;
+  NEED(d, false) NEED(w, false) if (!Open(p->sys)) return false;
   PathState::The().sync_delay = *d;
   PathState::The().sync_width = *w;
   return true;
@@ -217,7 +212,7 @@ SETTING(UpdateLocalToneBufferControl, (SignalPath * p, int tbc), s.tbc = tbc)
 SETTING(UpdateLocalToneBufferCompensation, (SignalPath * p, int a, int ph), s.tb_ampl = a; s.tb_phase = ph)
 SETTING(UpdateLocalToneBufferIndex, (SignalPath * p, unsigned i), s.tb_index = i)
 EXPORT int SignalPath_UpdateEncoder(SignalPath *p, VelocityConfiguration *v) {
-  NEED(v, false) if (!Open(p)) return false;
+  NEED(v, false) if (!Open(p->sys)) return false;
   PathState::The().velocity = *v;
   PathState::The().encoder = true;
   return true;
@@ -226,24 +221,24 @@ SETTING(DisableEncoder, (SignalPath * p), s.encoder = false)
 // Reports the velocity of an encoder channel; false where the encoder is off.
 EXPORT int SignalPath_ReportEncoderVelocity(SignalPath *p, int ch) {
   PathState &s = PathState::The();
-  if (!Open(p) || !s.encoder || ch < 0 || ch > 1) return false;
+  if (!Open(p->sys) || !s.encoder || ch < 0 || ch > 1) return false;
   double v = EncoderHz[ch] * (s.velocity.EncoderMode == 0 ? 4 : 1);
   p->events.Raise(p, ch == 0 ? ENC_VEL_CH_X : ENC_VEL_CH_Y, (int)(s.velocity.VelocityGain[ch] < 0 ? -v : v));
   return true;
 }
-// Moves the offset of a channel (or of all) by delta; false where one would leave +-MaxOffsetMHz.
+// Moves the offset of the channels c names (all where c is null) by delta; false where one would
+// leave +-MaxOffsetMHz.
 static int Offset(SignalPath *p, MHz *delta, RFChannel *c, int sign) {
-  NEED(delta, false) NEED(c, false)
-  if (!Open(p)) return false;
+  NEED(delta, false)
+  int first = 0, last = ChannelMax - ChannelMin;
+  if (!Open(p->sys) || (c && !ChannelRange(c, first, last))) return false;
   MHz *o = PathState::The().offset;
-  int first = c->value == ChannelAll ? 0 : ChannelIndex(c), last = c->value == ChannelAll ? 3 : first;
-  if (first < 0) return false;
   for (int i = first; i <= last; i++)
     if (std::abs(o[i].hz + sign * delta->hz) > MaxOffsetMHz * 1e6) return false;
   for (int i = first; i <= last; i++) o[i].hz += sign * delta->hz;
   return true;
 }
-EXPORT int SignalPath_AddFrequencyOffset__SWIG_0(SignalPath *p, MHz *d, RFChannel *c) { return Offset(p, d, c, 1); }
-EXPORT int SignalPath_AddFrequencyOffset__SWIG_1(SignalPath *p, MHz *d) { return Offset(p, d, &All, 1); }
-EXPORT int SignalPath_SubtractFrequencyOffset__SWIG_0(SignalPath *p, MHz *d, RFChannel *c) { return Offset(p, d, c, -1); }
-EXPORT int SignalPath_SubtractFrequencyOffset__SWIG_1(SignalPath *p, MHz *d) { return Offset(p, d, &All, -1); }
+EXPORT int SignalPath_AddFrequencyOffset__SWIG_0(SignalPath *p, MHz *d, RFChannel *c) { NEED(d, false) NEED(c, false) return Offset(p, d, c, 1); }
+EXPORT int SignalPath_AddFrequencyOffset__SWIG_1(SignalPath *p, MHz *d) { return Offset(p, d, nullptr, 1); }
+EXPORT int SignalPath_SubtractFrequencyOffset__SWIG_0(SignalPath *p, MHz *d, RFChannel *c) { NEED(d, false) NEED(c, false) return Offset(p, d, c, -1); }
+EXPORT int SignalPath_SubtractFrequencyOffset__SWIG_1(SignalPath *p, MHz *d) { return Offset(p, d, nullptr, -1); }

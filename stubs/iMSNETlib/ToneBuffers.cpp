@@ -13,7 +13,6 @@ struct ToneBufferDownload {
   int verify_errors = 0;
   Events events;
 };
-static bool Open(const IMSSystem &s) { return s.conn && s.conn->open; }
 
 EXPORT ToneBufferDownload *new_ToneBufferDownload(IMSSystem *s, ToneBuffer *tb) {
   NEED(s, nullptr) NEED(tb, nullptr) return new ToneBufferDownload{*s, *tb};
@@ -33,11 +32,7 @@ EXPORT int ToneBufferDownload_StartDownload(ToneBufferDownload *d) {
 // Each entry that differs from the controller's tone buffer, or is missing or extra, is an error.
 EXPORT int ToneBufferDownload_StartVerify(ToneBufferDownload *d) {
   if (!Open(d->sys)) return false;
-  Access a;
-  const auto &want = d->buffer.items, &have = a.m.tonebuffer.items;
-  size_t n = std::min(want.size(), have.size());
-  d->verify_errors = std::max(want.size(), have.size()) - n;
-  for (size_t i = 0; i < n; i++) d->verify_errors += !(want[i] == have[i]);
+  d->verify_errors = Mismatches(d->buffer.items, Access().m.tonebuffer.items);
   return true;
 }
 EXPORT int ToneBufferDownload_GetVerifyError(ToneBufferDownload *d) { return d->verify_errors; }

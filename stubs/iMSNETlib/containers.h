@@ -63,6 +63,15 @@ template <class Cont> struct Collection {
   void Touch() { modified = time(nullptr); }
 };
 
+// How many elements differ between two sequences: those unequal at the same position, and those
+// that one holds past the other's end.
+template <class C> int Mismatches(const C &want, const C &have) {
+  size_t n = std::min(want.size(), have.size());
+  int errors = std::max(want.size(), have.size()) - n;
+  for (size_t i = 0; i < n; i++) errors += !(want[i] == have[i]);
+  return errors;
+}
+
 template <class C> typename C::Items::iterator At(C *c, long i) { return std::next(c->items.begin(), i); }
 
 // Leaves an ArgumentOutOfRangeException pending unless 0 <= index (+ count) <= size - past.

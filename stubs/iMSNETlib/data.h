@@ -34,6 +34,16 @@ enum { ChannelMin = 1, ChannelMax = 4, ChannelAll = 0 };
 struct RFChannel { int value = ChannelAll; };
 // The channel's index (0..3), or -1 with an ArgumentOutOfRangeException pending.
 int ChannelIndex(const RFChannel *c);
+// The channels (indexes first to last) that an RFChannel names: one, or all of them; false with an
+// ArgumentOutOfRangeException pending for any other value.
+bool ChannelRange(const RFChannel *c, int &first, int &last);
+// Sets the value of each channel that c names (all of them where c is null).
+template <class T> bool SetChannels(const RFChannel *c, T *values, const T &v) {
+  int first = 0, last = ChannelMax - ChannelMin;
+  if (c && !ChannelRange(c, first, last)) return false;
+  std::fill(values + first, values + last + 1, v);
+  return true;
+}
 
 struct FAP {
   MHz freq;

@@ -45,6 +45,7 @@ struct Connection {
   IMSController ctlr;
 };
 struct IMSSystem { std::shared_ptr<Connection> conn; };
+inline bool Open(const IMSSystem &s) { return s.conn && s.conn->open; }
 
 // The controller an IMSSystem is connected to, or null with an ApplicationException pending.
 Controller *Connected(IMSSystem *s);
