@@ -1,10 +1,20 @@
 // STAND-IN (see memory.h): the simulated controller's memory, kept in IMS_STANDIN_DIR where set.
+#include <sys/stat.h>
 #include <cstdlib>
 #include <fstream>
 #include "memory.h"
 
 static std::recursive_mutex memory_mutex;
 static Memory memory;
+
+// The memory file as this process last read or wrote it: it is read again only once another program
+// has replaced it.
+static std::string seen_file;
+static struct stat seen;
+static bool Unchanged(const std::string &file, const struct stat &st) {
+  return file == seen_file && st.st_ino == seen.st_ino && st.st_size == seen.st_size &&
+         st.st_mtim.tv_sec == seen.st_mtim.tv_sec && st.st_mtim.tv_nsec == seen.st_mtim.tv_nsec;
+}
 
 static std::string MemoryFile() {
   const char *dir = getenv("IMS_STANDIN_DIR");
@@ -72,10 +82,18 @@ static void Save(const Memory &m) {
   o << '\n';
   o.close();
   rename((file + ".new").c_str(), file.c_str());
+  seen_file = stat(file.c_str(), &seen) == 0 ? file : "";
 }
 
 Access::Access() : lock(memory_mutex), m(memory) {
-  if (!MemoryFile().empty()) Load(m);
+  std::string file = MemoryFile();
+  if (file.empty()) return;
+  struct stat st;
+  bool exists = stat(file.c_str(), &st) == 0;
+  if (exists && Unchanged(file, st)) return;
+  Load(m);
+  seen_file = exists ? file : "";
+  seen = st;
 }
 Access::~Access() {
   if (changed && !MemoryFile().empty()) Save(m);
