@@ -5,14 +5,6 @@ namespace iMSNET.Tests;
 
 public class DiagnosticsTests
 {
-    class Readings : Recorder
-    {
-        public readonly List<int> Messages = new();
-        public readonly List<(int, double)> Doubles = new();
-        public override void EventAction(SWIGTYPE_p_void sender, int message) => Messages.Add(message);
-        public override void EventAction(SWIGTYPE_p_void sender, int message, double param) => Doubles.Add((message, param));
-    }
-
     [Fact]
     public void DiagnosticsReportTheirReadings()
     {

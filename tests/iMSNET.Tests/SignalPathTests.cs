@@ -5,18 +5,12 @@ namespace iMSNET.Tests;
 
 public class SignalPathTests
 {
-    class Reports : Recorder
-    {
-        public readonly List<(int, double)> Doubles = new();
-        public override void EventAction(SWIGTYPE_p_void sender, int message, double param) => Doubles.Add((message, param));
-    }
-
     [Fact]
     public void SettingsChangeWhatIsReadBackAndReported()
     {
         var ims = TestSystem.Connect();
         var path = new SignalPath(ims);
-        var events = new Reports();
+        var events = new Readings();
         foreach (SignalPathEvents e in Enum.GetValues<SignalPathEvents>())
             path.SignalPathEventSubscribe((int)e, events);
 

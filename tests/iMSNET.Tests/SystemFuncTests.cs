@@ -5,12 +5,6 @@ namespace iMSNET.Tests;
 
 public class SystemFuncTests
 {
-    class Readings : Recorder
-    {
-        public readonly List<(int, double)> Doubles = new();
-        public override void EventAction(SWIGTYPE_p_void sender, int message, double param) => Doubles.Add((message, param));
-    }
-
     static (SystemFunc, Readings) Subscribed(IMSSystem ims)
     {
         var sys = new SystemFunc(ims);

@@ -42,6 +42,15 @@ class Recorder : IEventHandler
     }
 }
 
+/// <summary>Records the events of the message-only and double overloads too.</summary>
+class Readings : Recorder
+{
+    public readonly List<int> Messages = new();
+    public readonly List<(int, double)> Doubles = new();
+    public override void EventAction(SWIGTYPE_p_void sender, int message) => Messages.Add(message);
+    public override void EventAction(SWIGTYPE_p_void sender, int message, double param) => Doubles.Add((message, param));
+}
+
 /// <summary>
 /// A folder for the simulated controller's memory (IMS_STANDIN_DIR), set for this process's native
 /// side too, so that what the binding stores here a started server shares.
