@@ -41,6 +41,9 @@ public class ImagePlayerService : ImagePlayer.ImagePlayerBase
             trig_pol = (Polarity)request.TrigPol,
             del = TimeSpan.FromSeconds(request.PostDelay)
         };
+        using (var path = new SignalPath(ims))
+            path.EnableImagePathCompensation(request.AmplCompEnabled ? SignalPath.Compensation.ACTIVE : SignalPath.Compensation.BYPASS,
+                request.PhaseCompEnabled ? SignalPath.Compensation.ACTIVE : SignalPath.Compensation.BYPASS);
         var player = request.IntExt == PlayConfiguration.Types.PointClock.ClkExternal
             ? new iMS.ImagePlayer(ims, entry, cfg, (int)request.ExtDivide)
             : new iMS.ImagePlayer(ims, entry, cfg, new kHz(request.ClockRate / 1000));

@@ -49,7 +49,7 @@ public class ServerTests
         Assert.Equal(first.GetUUID, new Guid(listed[0].Uuid.ToByteArray()));
 
         var player = server.Channel.CreateCallInvoker();
-        var config = new PlayConfiguration { Img = listed[0], Rpts = PlayConfiguration.Types.Repeats.RptsForever, ClockRate = 1000 };
+        var config = new PlayConfiguration { Img = listed[0], Rpts = PlayConfiguration.Types.Repeats.RptsForever, ClockRate = 1000, AmplCompEnabled = true, PhaseCompEnabled = true };
         var handle = player.BlockingUnaryCall(Create, null, new CallOptions(), config);
         Assert.Equal(handle, player.BlockingUnaryCall(Delete, null, new CallOptions(), handle));
 
