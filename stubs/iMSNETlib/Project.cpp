@@ -1,7 +1,8 @@
 // STAND-IN (see stubs.h): image projects, saved to and loaded from the stand-in's own plain file
 // format (data.h): a header line "IMSPROJECT 1", then the image groups, the free images, the tone
-// buffers and the compensation functions, each a count followed by its objects, then "END". (An
-// image group's sequence is not part of the file.)
+// buffers and the compensation functions, each container's name and UUID and a count followed by
+// its objects, then "END". An image group keeps its sequence: each entry with its kind and values,
+// and the termination action, value and the sequence to insert before.
 #include <cstdio>
 #include <fstream>
 #include <sstream>
@@ -131,11 +132,64 @@ bool Read(PlainReader &r, CompensationTable &t) {
   return r.ok;
 }
 
+static void Write(PlainWriter &w, const ImageSequence &s) {
+  w.Key("sequence");
+  WriteMeta(w, s);
+  w.Num(s.action).Num(s.value).Num(s.insert_before != nullptr);
+  if (s.insert_before) Write(w, *s.insert_before);
+  w.Num(s.items.size());
+  for (const std::shared_ptr<SequenceEntry> &e : s.items) {
+    auto i = std::dynamic_pointer_cast<ImageSequenceEntry>(e);
+    auto t = std::dynamic_pointer_cast<ToneSequenceEntry>(e);
+    w.Key(i ? "imageentry" : t ? "toneentry" : "entry");
+    for (uint8_t b : e->uuid) w.Num(b);
+    w.Num(e->rpts).Num(e->sync_out_delay.n);
+    for (const MHz &f : e->offset) w.Num(f.hz);
+    if (i) w.Num(i->IntOsc.hz).Num(i->ExtDiv).Num(i->RptType).Num(i->PostImgDelay.n);
+    if (t) w.Num(t->tbc).Num(t->initial);
+  }
+}
+static bool Read(PlainReader &r, ImageSequence &s) {
+  if (!r.Key("sequence")) return false;
+  ReadMeta(r, s);
+  s.action = (int)r.Num();
+  s.value = (int)r.Num();
+  s.insert_before.reset();
+  if (r.Num() != 0 && !Read(r, *(s.insert_before = std::make_shared<ImageSequence>()))) return false;
+  size_t n = (size_t)r.Num();
+  s.items.clear();
+  for (size_t k = 0; k < n && r.ok; k++) {
+    std::string kind;
+    r.i >> kind;
+    auto i = kind == "imageentry" ? std::make_shared<ImageSequenceEntry>() : nullptr;
+    auto t = kind == "toneentry" ? std::make_shared<ToneSequenceEntry>() : nullptr;
+    std::shared_ptr<SequenceEntry> e = i ? i : t ? t : kind == "entry" ? std::make_shared<SequenceEntry>() : nullptr;
+    if (!e) return r.ok = false;
+    for (uint8_t &b : e->uuid) b = (uint8_t)r.Num();
+    e->rpts = (int)r.Num();
+    e->sync_out_delay.n = r.Num();
+    for (MHz &f : e->offset) f.hz = r.Num();
+    if (i) {
+      i->IntOsc.hz = r.Num();
+      i->ExtDiv = (int)r.Num();
+      i->RptType = (int)r.Num();
+      i->PostImgDelay.n = r.Num();
+    }
+    if (t) {
+      t->tbc = (int)r.Num();
+      t->initial = (unsigned)r.Num();
+    }
+    s.items.push_back(e);
+  }
+  return r.ok;
+}
+
 static void Write(PlainWriter &w, const ImageGroup &g) {
   w.Key("group");
   WriteMeta(w, g);
   w.Str(g.Author).Str(g.Company).Str(g.Revision).Str(g.Description).Num(g.created).Num(g.items.size());
   for (const iMSImage &i : g.items) Write(w, i);
+  Write(w, g.Sequence);
 }
 static bool Read(PlainReader &r, ImageGroup &g) {
   if (!r.Key("group")) return false;
@@ -151,7 +205,7 @@ static bool Read(PlainReader &r, ImageGroup &g) {
     g.items.emplace_back();
     Read(r, g.items.back());
   }
-  return r.ok;
+  return r.ok && Read(r, g.Sequence);
 }
 static void Write(PlainWriter &w, const CompensationFunction &f) {
   w.Key("function");
@@ -171,11 +225,14 @@ static bool Read(PlainReader &r, CompensationFunction &f) {
   return r.ok;
 }
 template <class C> static void WriteAll(PlainWriter &w, const char *key, const C &c) {
-  w.Key(key).Num(c.items.size());
+  w.Key(key);
+  WriteMeta(w, c);
+  w.Num(c.items.size());
   for (auto &x : c.items) Write(w, x);
 }
 template <class C> static bool ReadAll(PlainReader &r, const char *key, C &c) {
   if (!r.Key(key)) return false;
+  ReadMeta(r, c);
   size_t n = (size_t)r.Num();
   c.items.clear();
   for (size_t k = 0; k < n && r.ok; k++) {

@@ -22,7 +22,6 @@
 typedef std::shared_ptr<SequenceEntry> SequenceEntryPtr;
 enum { DISCARD, RECYCLE, STOP_DISCARD, STOP_RECYCLE, REPEAT, REPEAT_FROM, INSERT = 7, STOP_INSERT };
 enum { SEQUENCE_START, SEQUENCE_FINISHED, SEQUENCE_ERROR, SEQUENCE_TONE, SEQUENCE_POSITION };
-enum { RPT_NONE, RPT_PROGRAM, RPT_FOREVER };
 
 // Sequence entries.
 EXPORT SequenceEntryPtr *new_SequenceEntry__SWIG_0() { return new SequenceEntryPtr(std::make_shared<SequenceEntry>()); }
@@ -51,17 +50,6 @@ EXPORT void SequenceEntry_SyncOutDelay_set(SequenceEntryPtr *p, UnitFloatDuratio
 EXPORT UUID *SequenceEntry_UUID_get(SequenceEntryPtr *p) { return &(*p)->uuid; }
 EXPORT int SequenceEntry_NumRpts_get(SequenceEntryPtr *p) { return (*p)->rpts; }
 
-// Image entries: an image (by UUID) with its clock, repeats and post-image delay.
-struct ImageSequenceEntry : SequenceEntry {
-  Frequency IntOsc;
-  int ExtDiv = 1, RptType = RPT_NONE;
-  UnitFloatDuration PostImgDelay;
-  bool Same(const SequenceEntry &o) const override {
-    auto i = dynamic_cast<const ImageSequenceEntry *>(&o);
-    return i && SequenceEntry::Same(o) && IntOsc == i->IntOsc && ExtDiv == i->ExtDiv && RptType == i->RptType &&
-           PostImgDelay.n == i->PostImgDelay.n;
-  }
-};
 typedef std::shared_ptr<ImageSequenceEntry> ImageSequenceEntryPtr;
 static ImageSequenceEntryPtr *NewImageEntry(const UUID &u, const Frequency *clock, int div, int rpt, int rpts) {
   auto e = std::make_shared<ImageSequenceEntry>();
@@ -108,15 +96,6 @@ EXPORT int ImageSequenceEntry_RptType_get(ImageSequenceEntryPtr *p) { return (*p
 EXPORT UnitFloatDuration *ImageSequenceEntry_PostImgDelay_get(ImageSequenceEntryPtr *p) { return &(*p)->PostImgDelay; }
 EXPORT void ImageSequenceEntry_PostImgDelay_set(ImageSequenceEntryPtr *p, UnitFloatDuration *d) { NEED(d, ) (*p)->PostImgDelay = *d; }
 
-// Tone entries: a tone buffer (by UUID), how it is controlled and the index it starts at.
-struct ToneSequenceEntry : SequenceEntry {
-  int tbc = 0;
-  unsigned initial = 0;
-  bool Same(const SequenceEntry &o) const override {
-    auto t = dynamic_cast<const ToneSequenceEntry *>(&o);
-    return t && SequenceEntry::Same(o) && tbc == t->tbc && initial == t->initial;
-  }
-};
 typedef std::shared_ptr<ToneSequenceEntry> ToneSequenceEntryPtr;
 EXPORT ToneSequenceEntryPtr *new_ToneSequenceEntry__SWIG_0() { return new ToneSequenceEntryPtr(std::make_shared<ToneSequenceEntry>()); }
 EXPORT ToneSequenceEntryPtr *new_ToneSequenceEntry__SWIG_1(ToneBuffer *tb, int tbc, unsigned initial) {

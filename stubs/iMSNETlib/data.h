@@ -86,6 +86,27 @@ struct SequenceEntry : std::enable_shared_from_this<SequenceEntry> {
     return director(new std::shared_ptr<SequenceEntry>(std::const_pointer_cast<SequenceEntry>(o.shared_from_this())));
   }
 };
+enum { RPT_NONE, RPT_PROGRAM, RPT_FOREVER };
+// Image entries: an image (by UUID) with its clock, repeats and post-image delay.
+struct ImageSequenceEntry : SequenceEntry {
+  Frequency IntOsc;
+  int ExtDiv = 1, RptType = RPT_NONE;
+  UnitFloatDuration PostImgDelay;
+  bool Same(const SequenceEntry &o) const override {
+    auto i = dynamic_cast<const ImageSequenceEntry *>(&o);
+    return i && SequenceEntry::Same(o) && IntOsc == i->IntOsc && ExtDiv == i->ExtDiv && RptType == i->RptType &&
+           PostImgDelay.n == i->PostImgDelay.n;
+  }
+};
+// Tone entries: a tone buffer (by UUID), how it is controlled and the index it starts at.
+struct ToneSequenceEntry : SequenceEntry {
+  int tbc = 0;
+  unsigned initial = 0;
+  bool Same(const SequenceEntry &o) const override {
+    auto t = dynamic_cast<const ToneSequenceEntry *>(&o);
+    return t && SequenceEntry::Same(o) && tbc == t->tbc && initial == t->initial;
+  }
+};
 template <> struct Elem<std::shared_ptr<SequenceEntry>> {
   typedef std::shared_ptr<SequenceEntry> T;
   typedef const T *In;

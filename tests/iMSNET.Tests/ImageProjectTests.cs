@@ -20,8 +20,14 @@ public class ImageProjectTests
         var group = new ImageGroup("patterns") { Author = "tester" };
         group.Add(Ramp("a", 70, 4));
         group.Add(Ramp("b", 90, 6));
+        group.Sequence.Add(new ImageSequenceEntry(group[0]));
+        group.Sequence.Add(new ImageSequenceEntry(group[1], ImageRepeats.PROGRAM, 3) { PostImgDelay = TimeSpan.FromMilliseconds(2) });
+        group.Sequence.OnTermination(SequenceTermAction.REPEAT_FROM, 1);
         var project = new ImageProject();
         project.ImageGroupContainer.Add(group);
+        project.ImageGroupContainer.Name = "groups-lab";
+        project.ToneBufferContainer.Name = "tones-lab";
+        project.CompensationFunctionContainer.Name = "comp-lab";
         var tones = new ToneBuffer(new TBEntry(new FAP(80.0, 50.0, 0.0))) { Name = "tones" };
         tones[7] = new TBEntry(new FAP(95.0, 60.0, 90.0));
         project.ToneBufferContainer.Add(tones);
@@ -39,6 +45,14 @@ public class ImageProjectTests
         Assert.Equal(new[] { 4, 6 }, g.Select(i => i.Count));
         Assert.Equal(93, g[1][3].FreqCh2.Value);
         Assert.Equal(250000, g[0].ClockRate.Value);
+        Assert.True(g.Sequence.Equals(group.Sequence));
+        Assert.Equal((SequenceTermAction.REPEAT_FROM, 1), (g.Sequence.TermAction, g.Sequence.TermValue));
+        var entry = new ImageSequenceEntry(g.Sequence[1]);
+        Assert.Equal((ImageRepeats.PROGRAM, 3, g[1].GetUUID), (entry.RptType, entry.NumRpts, entry.UUID));
+        Assert.Equal(TimeSpan.FromMilliseconds(2), entry.PostImgDelay);
+        Assert.Equal(new[] { ("groups-lab", project.ImageGroupContainer.GetUUID), ("tones-lab", project.ToneBufferContainer.GetUUID), ("comp-lab", project.CompensationFunctionContainer.GetUUID) },
+            new[] { (loaded.ImageGroupContainer.Name, loaded.ImageGroupContainer.GetUUID), (loaded.ToneBufferContainer.Name, loaded.ToneBufferContainer.GetUUID),
+                (loaded.CompensationFunctionContainer.Name, loaded.CompensationFunctionContainer.GetUUID) });
         Assert.True(loaded.ToneBufferContainer[0].Equals(tones));
         Assert.Equal(95, loaded.ToneBufferContainer[0][7].FreqCh4.Value);
         var table = loaded.CompensationFunctionContainer[0][0];
