@@ -1,6 +1,8 @@
 // STAND-IN (see memory.h): the simulated controller's file system: its table, user files written
-// and read back, and the managing of its entries. Executing an entry loads a compensation table, a
-// tone buffer or a DDS script into the controller; user data can't be executed.
+// and read back, and the managing of its entries. Executing a tone buffer entry makes its tone buffer
+// the controller's, as a download does; a compensation table or DDS script entry is accepted, the
+// simulated controller keeping no state for them; user data can't be executed.
+#include <sstream>
 #include "memory.h"
 
 struct FileSystemTableEntry {
@@ -110,8 +112,14 @@ static bool ClearDefault(Memory &m, int i) {
   return true;
 }
 static bool Execute(Memory &m, int i) {
-  int t = m.files[i].type;
-  return t == COMPENSATION_TABLE || t == TONE_BUFFER || t == DDS_SCRIPT;
+  const StoredFile &f = m.files[i];
+  if (f.type != TONE_BUFFER) return f.type == COMPENSATION_TABLE || f.type == DDS_SCRIPT;
+  std::istringstream in(std::string(f.data.begin(), f.data.end()));
+  PlainReader r{in};
+  ToneBuffer tb;
+  if (!Read(r, tb)) return false;
+  m.tonebuffer = tb;
+  return true;
 }
 #define BY_INDEX_AND_NAME(F) \
   EXPORT int FileSystemManager_##F##__SWIG_0(FileSystemManager *m, int i) { return OnEntry(m, i, F); } \

@@ -86,7 +86,7 @@ EXPORT ImageSequenceEntryPtr *new_ImageSequenceEntry__SWIG_11(SequenceEntryPtr *
   return NewImageEntry((*o)->uuid, nullptr, 1, RPT_NONE, (*o)->rpts);
 }
 EXPORT void delete_ImageSequenceEntry(ImageSequenceEntryPtr *p) { delete p; }
-EXPORT SequenceEntryPtr *ImageSequenceEntry_SWIGSmartPtrUpcast(ImageSequenceEntryPtr *p) { return new SequenceEntryPtr(*p); }
+EXPORT SequenceEntryPtr *ImageSequenceEntry_SWIGSmartPtrUpcast(ImageSequenceEntryPtr *p) { return p ? new SequenceEntryPtr(*p) : nullptr; }
 EXPORT void ImageSequenceEntry_director_connect(ImageSequenceEntryPtr *p, bool (*d)(void *)) { (*p)->director = d; }
 EXPORT int ImageSequenceEntry_Equals(ImageSequenceEntryPtr *p, SequenceEntryPtr *o) { NEED(o, false) NEED(*o, false) return (*p)->Same(**o); }
 EXPORT int ImageSequenceEntry_EqualsSwigExplicitImageSequenceEntry(ImageSequenceEntryPtr *p, SequenceEntryPtr *o) { return ImageSequenceEntry_Equals(p, o); }
@@ -118,7 +118,7 @@ EXPORT ToneSequenceEntryPtr *new_ToneSequenceEntry__SWIG_5(SequenceEntryPtr *o) 
   return new ToneSequenceEntryPtr(e);
 }
 EXPORT void delete_ToneSequenceEntry(ToneSequenceEntryPtr *p) { delete p; }
-EXPORT SequenceEntryPtr *ToneSequenceEntry_SWIGSmartPtrUpcast(ToneSequenceEntryPtr *p) { return new SequenceEntryPtr(*p); }
+EXPORT SequenceEntryPtr *ToneSequenceEntry_SWIGSmartPtrUpcast(ToneSequenceEntryPtr *p) { return p ? new SequenceEntryPtr(*p) : nullptr; }
 EXPORT void ToneSequenceEntry_director_connect(ToneSequenceEntryPtr *p, bool (*d)(void *)) { (*p)->director = d; }
 EXPORT int ToneSequenceEntry_Equals(ToneSequenceEntryPtr *p, SequenceEntryPtr *o) { NEED(o, false) NEED(*o, false) return (*p)->Same(**o); }
 EXPORT int ToneSequenceEntry_EqualsSwigExplicitToneSequenceEntry(ToneSequenceEntryPtr *p, SequenceEntryPtr *o) { return ToneSequenceEntry_Equals(p, o); }

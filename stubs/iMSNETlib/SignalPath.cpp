@@ -8,8 +8,8 @@
 // the simulated encoder inputs (X: 10000, Y: 5000 cycles per second; 4 counts a cycle in QUADRATURE
 // mode, 1 in COUNT_DIRECTION), scaled by the sign of the channel's velocity gain.
 #include <cmath>
-#include "data.h"
 #include "events.h"
+#include "memory.h"
 
 const double MaxOffsetMHz = 100;
 const double EncoderHz[2] = {10000, 5000};
@@ -93,6 +93,26 @@ struct PathState {
   }
 };
 double RFAmplitude(int channel) { return PathState::The().amplitude[channel].v; }
+void ApplyStartupPath(const StartupConfiguration &c) {
+  PathState &s = PathState::The();
+  Percent amplitude[4] = {c.RFAmplitudeCh1, c.RFAmplitudeCh2, c.RFAmplitudeCh3, c.RFAmplitudeCh4};
+  Degrees phase[4] = {c.PhaseTuneCh1, c.PhaseTuneCh2, c.PhaseTuneCh3, c.PhaseTuneCh4};
+  std::copy(amplitude, amplitude + 4, s.amplitude);
+  std::copy(phase, phase + 4, s.phase);
+  std::fill(s.amplitude_source, s.amplitude_source + 4, c.AmplitudeControlSource);
+  s.dds_power = c.DDSPower;
+  s.reversal = c.ChannelReversal;
+  s.ampl_comp = c.ImageUseAmplitudeCompensation;
+  s.phase_comp = c.ImageUsePhaseCompensation;
+  s.xy_comp = c.XYCompEnable;
+  s.tbc = c.LTBControlSource;
+  s.tb_index = c.LocalToneIndex;
+  s.tb_ampl = c.LTBUseAmplitudeCompensation;
+  s.tb_phase = c.LTBUsePhaseCompensation;
+  s.sync_src[0] = c.SyncAnalogASource;  // SYNC_SINK: ANLG_A, ANLG_B, DIG
+  s.sync_src[1] = c.SyncAnalogBSource;
+  s.sync_src[2] = c.SyncDigitalSource;
+}
 
 struct SignalPath {
   IMSSystem sys;

@@ -7,9 +7,13 @@
 // reference is connected, so INTERNAL_LOCKED in the INTERNAL and EXTERNAL_FAILOVER modes and
 // EXTERNAL_NOSIGNAL in the others; SYNTH_TEMPERATURE_1 / _2 (msg, degrees C): 30, plus 8 with the
 // amplifier on, plus 3 for each pair of RF channels on, plus 1 on sensor 2.
-// A stored startup configuration is kept in the controller's memory, and its clock reference mode,
-// external clock frequency, DDS update clock source and external equipment enable are the
-// controller's state when it is next connected.
+// A stored startup configuration is kept in the controller's memory, and each of its fields for
+// which the simulated controller keeps state is that state when it is next connected: the clock
+// reference mode, external clock frequency, DDS update clock source, external equipment enable, RF
+// gate (the amplifier), RF outputs of channels 1-2 and 3-4, comms health check, and the signal
+// path's RF amplitudes, DDS power, amplitude control source, phase tuning, channel reversal,
+// compensation enables, local tone buffer control, index and compensation, and synchronous output
+// sources. (The LEDs, general purpose output and phase accumulator clear have no simulated state.)
 #include "events.h"
 #include "memory.h"
 
@@ -60,6 +64,13 @@ void ApplyStartup() {
   s.ext_freq = a.m.startup.ExtClockFrequency;
   s.upd_clk = a.m.startup.upd_clk;
   s.external = a.m.startup.ExtEquipmentEnable;
+  s.amplifier = a.m.startup.RFGate;
+  s.rf12 = a.m.startup.RFBias12;
+  s.rf34 = a.m.startup.RFBias34;
+  s.nhf = a.m.startup.CommsHealthyCheckEnabled;
+  s.nhf_ms = a.m.startup.CommsHealthyCheckTimerMilliseconds;
+  s.nhf_reset = a.m.startup.ResetOnUnhealthy;
+  ApplyStartupPath(a.m.startup);
 }
 
 struct SystemFunc {

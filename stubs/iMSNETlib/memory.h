@@ -54,6 +54,8 @@ struct StartupConfiguration {
   STARTUP_VALUES(STARTUP_FIELD)
   STARTUP_OBJECTS(STARTUP_FIELD)
 };
+// Makes the signal path fields of a stored startup configuration the controller's state (SignalPath.cpp).
+void ApplyStartupPath(const StartupConfiguration &c);
 inline double &NumberOf(Value &x) { return x.v; }
 inline double &NumberOf(Frequency &x) { return x.hz; }
 

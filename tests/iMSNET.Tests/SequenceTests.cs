@@ -124,5 +124,7 @@ public class SequenceTests
         var back = new ImageSequenceEntry((SequenceEntry)timed);
         Assert.True(back.Equals(timed));
         Assert.Equal((4, ImageRepeats.PROGRAM), (back.NumRpts, back.RptType));
+        Assert.Throws<ArgumentNullException>(() => new ImageSequenceEntry((iMSImage)null));
+        Assert.Throws<ArgumentNullException>(() => new ToneSequenceEntry((iMS.ToneBuffer)null));
     }
 }

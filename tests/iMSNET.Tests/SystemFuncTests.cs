@@ -52,6 +52,7 @@ public class SystemFuncTests
             ExtClockFrequency = new kHz(15000),
             LEDGreen = Auxiliary.LED_SOURCE.RFON,
             DDSPower = new Percent(60),
+            RFAmplitudeCh1 = new Percent(70),
         };
         Assert.True(sys.StoreStartupConfig(startup));
         sys.GetClockReferenceMode();
@@ -62,5 +63,8 @@ public class SystemFuncTests
         Assert.Equal(new[] { ((int)SystemFuncEvents.MASTER_CLOCK_REF_MODE, (int)SystemFunc.PLLLockReference.EXTERNAL_AUTO),
             ((int)SystemFuncEvents.MASTER_CLOCK_REF_FREQ, 15000) }, readings.Seen);
         Assert.Equal(Auxiliary.LED_SOURCE.RFON, startup.LEDGreen);
+        var diag = new Diagnostics(TestSystem.Connect());
+        Assert.True(diag.UpdateDiagnostics());
+        Assert.Equal(70.0, diag.GetDiagnosticsDataStr()["FORWARD_POWER_CH1"].Value);
     }
 }

@@ -33,6 +33,8 @@ public class ToneBufferTests
         changed.StartVerify();
         Assert.Equal(1, changed.GetVerifyError());
         Assert.Equal(-1, changed.Store("tb-changed"));
+        Assert.True(changed.StartDownload() && new FileSystemManager(ims).Execute(index) && download.StartVerify());
+        Assert.Equal(0, download.GetVerifyError());
     }
 
     [Fact]
