@@ -271,7 +271,7 @@ public class DequeBase_CompensationPoint : IDisposable, IEnumerable, IList<Compe
   public DequeBase_CompensationPoint GetRange(int index, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.DequeBase_CompensationPoint_GetRange(swigCPtr, index, count);
     // A zero pointer from native code is returned as null rather than wrapped.
-    DequeBase_CompensationPoint ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_CompensationPoint(cPtr, false);
+    DequeBase_CompensationPoint ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_CompensationPoint(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -298,7 +298,7 @@ public class DequeBase_CompensationPoint : IDisposable, IEnumerable, IList<Compe
 
   public static DequeBase_CompensationPoint Repeat(CompensationPoint value, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.DequeBase_CompensationPoint_Repeat(CompensationPoint.getCPtr(value), count);
-    DequeBase_CompensationPoint ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_CompensationPoint(cPtr, false);
+    DequeBase_CompensationPoint ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_CompensationPoint(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -265,9 +265,9 @@ public class DequeBase_CompensationTable : IDisposable, System.Collections.IEnum
 
   public DequeBase_CompensationTable GetRange(int index, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.DequeBase_CompensationTable_GetRange(swigCPtr, index, count);
-    // A zero pointer gives null. Otherwise the wrapper is created without ownership, so its
-    // Dispose never deletes the native range.
-    DequeBase_CompensationTable ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_CompensationTable(cPtr, false);
+    // A zero pointer gives null. Otherwise the wrapper owns the new native range, so its Dispose
+    // deletes it.
+    DequeBase_CompensationTable ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_CompensationTable(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -294,8 +294,8 @@ public class DequeBase_CompensationTable : IDisposable, System.Collections.IEnum
 
   public static DequeBase_CompensationTable Repeat(CompensationTable value, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.DequeBase_CompensationTable_Repeat(CompensationTable.getCPtr(value), count);
-    // Same rule as GetRange: null on a zero pointer, and the result does not own its native deque.
-    DequeBase_CompensationTable ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_CompensationTable(cPtr, false);
+    // Same rule as GetRange: null on a zero pointer, and the result owns its native deque.
+    DequeBase_CompensationTable ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_CompensationTable(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

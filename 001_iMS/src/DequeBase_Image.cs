@@ -250,8 +250,8 @@ public class DequeBase_Image : IDisposable, System.Collections.IEnumerable, Syst
 
   public DequeBase_Image GetRange(int index, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.DequeBase_Image_GetRange(swigCPtr, index, count);
-    // Null on a zero pointer. Otherwise the wrapper does not own the returned deque.
-    DequeBase_Image ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_Image(cPtr, false);
+    // Null on a zero pointer. Otherwise the wrapper owns the returned deque.
+    DequeBase_Image ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_Image(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -278,8 +278,8 @@ public class DequeBase_Image : IDisposable, System.Collections.IEnumerable, Syst
 
   public static DequeBase_Image Repeat(iMSImage value, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.DequeBase_Image_Repeat(iMSImage.getCPtr(value), count);
-    // Null on a zero pointer. Otherwise the result is created without ownership.
-    DequeBase_Image ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_Image(cPtr, false);
+    // Null on a zero pointer. Otherwise the result is created with ownership.
+    DequeBase_Image ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_Image(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -216,7 +216,7 @@ public class DequeBase_ImagePoint : IDisposable, System.Collections.IEnumerable,
 
   public DequeBase_ImagePoint GetRange(int index, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.DequeBase_ImagePoint_GetRange(swigCPtr, index, count);
-    DequeBase_ImagePoint ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_ImagePoint(cPtr, false);
+    DequeBase_ImagePoint ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_ImagePoint(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -243,7 +243,7 @@ public class DequeBase_ImagePoint : IDisposable, System.Collections.IEnumerable,
 
   public static DequeBase_ImagePoint Repeat(ImagePoint value, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.DequeBase_ImagePoint_Repeat(ImagePoint.getCPtr(value), count);
-    DequeBase_ImagePoint ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_ImagePoint(cPtr, false);
+    DequeBase_ImagePoint ret = (cPtr == IntPtr.Zero) ? null : new DequeBase_ImagePoint(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -113,7 +113,7 @@ public class ImageSequenceEntry : SequenceEntry {
 
   public TimeSpan PostImgDelay {
     set {
-      UnitFloatDuration tmp = new UnitFloatDuration(Convert.ToInt64(value.TotalSeconds));
+      UnitFloatDuration tmp = new UnitFloatDuration(value.TotalSeconds);
       iMSNETlibPINVOKE.ImageSequenceEntry_PostImgDelay_set(swigCPtr, UnitFloatDuration.getCPtr(tmp));
       if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     } 
@@ -121,7 +121,7 @@ public class ImageSequenceEntry : SequenceEntry {
       IntPtr cPtr = iMSNETlibPINVOKE.ImageSequenceEntry_PostImgDelay_get(swigCPtr);
       UnitFloatDuration ret = (cPtr == IntPtr.Zero) ? null : new UnitFloatDuration(cPtr, false);
       if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
-      return new TimeSpan(Convert.ToInt64(ret.count() * 1000.0));
+      return TimeSpan.FromSeconds(ret.count());
     } 
   }
 

@@ -264,7 +264,7 @@ public class ListBase_CompensationFunction : IDisposable, IEnumerable, IList<Com
   public ListBase_CompensationFunction GetRange(int index, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.ListBase_CompensationFunction_GetRange(swigCPtr, index, count);
     // A zero native pointer yields null rather than a wrapper around nothing.
-    ListBase_CompensationFunction ret = (cPtr == IntPtr.Zero) ? null : new ListBase_CompensationFunction(cPtr, false);
+    ListBase_CompensationFunction ret = (cPtr == IntPtr.Zero) ? null : new ListBase_CompensationFunction(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -291,7 +291,7 @@ public class ListBase_CompensationFunction : IDisposable, IEnumerable, IList<Com
 
   public static ListBase_CompensationFunction Repeat(CompensationFunction value, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.ListBase_CompensationFunction_Repeat(CompensationFunction.getCPtr(value), count);
-    ListBase_CompensationFunction ret = (cPtr == IntPtr.Zero) ? null : new ListBase_CompensationFunction(cPtr, false);
+    ListBase_CompensationFunction ret = (cPtr == IntPtr.Zero) ? null : new ListBase_CompensationFunction(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

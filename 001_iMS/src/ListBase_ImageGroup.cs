@@ -176,9 +176,9 @@ public class ListBase_ImageGroup : global::System.IDisposable, global::System.Co
 
   public ListBase_ImageGroup GetRange(int index, int count) {
     global::System.IntPtr cPtr = iMSNETlibPINVOKE.ListBase_ImageGroup_GetRange(swigCPtr, index, count);
-    // The returned wrapper does not own the new native list and never deletes it on Dispose. A
-    // zero pointer gives null.
-    ListBase_ImageGroup ret = (cPtr == global::System.IntPtr.Zero) ? null : new ListBase_ImageGroup(cPtr, false);
+    // The returned wrapper owns the new native list and deletes it on Dispose. A zero pointer gives
+    // null.
+    ListBase_ImageGroup ret = (cPtr == global::System.IntPtr.Zero) ? null : new ListBase_ImageGroup(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -204,11 +204,11 @@ public class ListBase_ImageGroup : global::System.IDisposable, global::System.Co
   }
 
   /// <summary>
-  /// The element is copied count times into a new native list that this wrapper does not own.
+  /// The element is copied count times into a new native list that this wrapper owns.
   /// </summary>
   public static ListBase_ImageGroup Repeat(ImageGroup value, int count) {
     global::System.IntPtr cPtr = iMSNETlibPINVOKE.ListBase_ImageGroup_Repeat(ImageGroup.getCPtr(value), count);
-    ListBase_ImageGroup ret = (cPtr == global::System.IntPtr.Zero) ? null : new ListBase_ImageGroup(cPtr, false);
+    ListBase_ImageGroup ret = (cPtr == global::System.IntPtr.Zero) ? null : new ListBase_ImageGroup(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -212,7 +212,7 @@ public class ListBase_ToneBuffer : IDisposable, System.Collections.IEnumerable, 
 
   public ListBase_ToneBuffer GetRange(int index, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.ListBase_ToneBuffer_GetRange(swigCPtr, index, count);
-    ListBase_ToneBuffer ret = (cPtr == IntPtr.Zero) ? null : new ListBase_ToneBuffer(cPtr, false);
+    ListBase_ToneBuffer ret = (cPtr == IntPtr.Zero) ? null : new ListBase_ToneBuffer(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -239,7 +239,7 @@ public class ListBase_ToneBuffer : IDisposable, System.Collections.IEnumerable, 
 
   public static ListBase_ToneBuffer Repeat(ToneBuffer value, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.ListBase_ToneBuffer_Repeat(ToneBuffer.getCPtr(value), count);
-    ListBase_ToneBuffer ret = (cPtr == IntPtr.Zero) ? null : new ListBase_ToneBuffer(cPtr, false);
+    ListBase_ToneBuffer ret = (cPtr == IntPtr.Zero) ? null : new ListBase_ToneBuffer(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -257,8 +257,8 @@ public class StringList : IDisposable, IList<string> {
 
   public StringList GetRange(int index, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.StringList_GetRange(swigCPtr, index, count);
-    // The wrapper is created with ownership false, so disposing it never deletes the native list.
-    StringList ret = (cPtr == IntPtr.Zero) ? null : new StringList(cPtr, false);
+    // The wrapper is created with ownership true, so disposing it deletes the native list.
+    StringList ret = (cPtr == IntPtr.Zero) ? null : new StringList(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -285,8 +285,8 @@ public class StringList : IDisposable, IList<string> {
 
   public static StringList Repeat(string value, int count) {
     IntPtr cPtr = iMSNETlibPINVOKE.StringList_Repeat(value, count);
-    // Same as GetRange: the result is not owned by the returned wrapper.
-    StringList ret = (cPtr == IntPtr.Zero) ? null : new StringList(cPtr, false);
+    // Same as GetRange: the result is owned by the returned wrapper.
+    StringList ret = (cPtr == IntPtr.Zero) ? null : new StringList(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

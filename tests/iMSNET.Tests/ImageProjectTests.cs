@@ -89,6 +89,17 @@ public class ImageProjectTests
     }
 
     [Fact]
+    public void RangesAndRepeatsAreFreedWhenDisposed()
+    {
+        long Used() { GC.Collect(); GC.WaitForPendingFinalizers(); return System.Diagnostics.Process.GetCurrentProcess().PrivateMemorySize64; }
+        long before = Used();
+        for (int i = 0; i < 50; i++)
+            using (var names = StringList.Repeat(new string('n', 100), 100000))
+            using (var range = names.GetRange(0, 100000)) { }
+        Assert.True(Used() - before < 200_000_000);
+    }
+
+    [Fact]
     public void RFChannelOperatorsStepACopyRoundTheChannels()
     {
         var ch = new RFChannel(RFChannel.max);
