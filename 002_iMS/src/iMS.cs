@@ -123,7 +123,7 @@ public class SequenceEntry : IDisposable {
 
   public System.TimeSpan SyncOutDelay { 
     set {
-      UnitFloatDuration duration = new UnitFloatDuration((double) System.Convert.ToInt64(value.TotalSeconds));
+      UnitFloatDuration duration = new UnitFloatDuration(value.TotalSeconds);
       iMSNETlibPINVOKE.SequenceEntry_SyncOutDelay_set(swigCPtr, UnitFloatDuration.getCPtr(duration));
       if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     } 
@@ -131,7 +131,7 @@ public class SequenceEntry : IDisposable {
       IntPtr cPtr = iMSNETlibPINVOKE.SequenceEntry_SyncOutDelay_get(swigCPtr);
       UnitFloatDuration ret = (cPtr == IntPtr.Zero) ? null : new UnitFloatDuration(cPtr, false);
       if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
-      return new TimeSpan(System.Convert.ToInt64(ret.count()*1000.0d));
+      return TimeSpan.FromSeconds(ret.count());
     } 
   }
 
