@@ -83,7 +83,7 @@ public class AnalogData : IDisposable, IDictionary<int, Percent>
 			value = this[key];
 			return true;
 		}
-		value = (Percent)(null);
+		value = null;
 		return false;
 	}
 	

@@ -81,7 +81,7 @@ public class AnalogDataStr : IDisposable, IDictionary<string, Percent>
 			value = this[key];
 			return true;
 		}
-		value = (Percent)(null);
+		value = null;
 		return false;
 	}
 	

@@ -22,7 +22,7 @@ public class CS_ETH : IConnectionSettings {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
-  internal static new HandleRef swigRelease(CS_ETH obj) {
+  internal static HandleRef swigRelease(CS_ETH obj) {
     if (obj != null) {
       if (!obj.swigCMemOwn)
         throw new ApplicationException("Cannot release ownership as memory is not owned");

@@ -17,7 +17,7 @@ public class CS_RS422 : IConnectionSettings {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
-  internal static new HandleRef swigRelease(CS_RS422 obj) {
+  internal static HandleRef swigRelease(CS_RS422 obj) {
     if (obj != null) {
       if (!obj.swigCMemOwn)
         throw new ApplicationException("Cannot release ownership as memory is not owned");
@@ -31,7 +31,7 @@ public class CS_RS422 : IConnectionSettings {
   }
 
   /// <summary>
-  /// Deletes the object through the derived pointer, then clears swigCMemOwn so the base call does
+  /// Clears swigCMemOwn, then deletes the object through the derived pointer, so the base call does
   /// not see it as owned.
   /// </summary>
   protected override void Dispose(bool disposing) {

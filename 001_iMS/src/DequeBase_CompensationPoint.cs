@@ -395,12 +395,12 @@ public class DequeBase_CompensationPoint : IDisposable, IEnumerable, IList<Compe
       IntPtr cPtr = iMSNETlibPINVOKE.DequeBase_CompensationPoint_GetUUID_get(swigCPtr);
       // The UUID wrapper owns the returned native object, and the 16 bytes are copied out of it
       // one at a time.
-      UUID RetVal = new UUID(cPtr, true);
-      byte [] retArray = new byte [16];
-      for (uint count = 0; count < (uint)16; count++)
-        retArray[count] = RetVal.get(count);
+      UUID u = new UUID(cPtr, true);
+      byte [] byteArray = new byte [16];
+      for (uint i = 0; i < 16; i++)
+        byteArray[i] = u.get(i);
       // Every read builds a new Guid, which is Guid.Empty when native code returns no identifier.
-      return (cPtr == IntPtr.Zero) ? global::System.Guid.Empty : new global::System.Guid(retArray);
+      return (cPtr == IntPtr.Zero) ? global::System.Guid.Empty : new global::System.Guid(byteArray);
     }
   }
 

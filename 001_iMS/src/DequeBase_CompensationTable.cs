@@ -398,7 +398,7 @@ public class DequeBase_CompensationTable : IDisposable, System.Collections.IEnum
         iMS.UUID u = new iMS.UUID(cPtr, true);
         byte[] byteArray = new byte[16];
         for (uint i = 0; i < 16 ; i++)
-            byteArray[i] = (byte) u.get( i );
+            byteArray[i] = u.get( i );
 
         // Guid(byte[]) reads the first three fields little-endian. Example: bytes 00 01 02 03 04
         // 05 06 07 08 … 0f give 03020100-0504-0706-0809-0a0b0c0d0e0f.

@@ -381,7 +381,7 @@ public class DequeBase_Image : IDisposable, System.Collections.IEnumerable, Syst
         iMS.UUID u = new iMS.UUID(cPtr, true);
         byte[] byteArray = new byte[16];
         for (uint i = 0; i < 16 ; i++)
-            byteArray[i] = (byte) u.get( i );
+            byteArray[i] = u.get( i );
 
         // The byte array constructor reads the first 8 bytes as little-endian fields, e.g. 00 01
         // 02 03 becomes 03020100 in the first group.

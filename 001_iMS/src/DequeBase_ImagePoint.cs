@@ -337,7 +337,7 @@ public class DequeBase_ImagePoint : IDisposable, System.Collections.IEnumerable,
         iMS.UUID u = new iMS.UUID(cPtr, true);
         byte[] byteArray = new byte[16];
         for (uint i = 0; i < 16 ; i++)
-            byteArray[i] = (byte) u.get( i );
+            byteArray[i] = u.get( i );
 
         return cPtr != IntPtr.Zero ? new System.Guid( byteArray ) : System.Guid.Empty;
     }

@@ -186,7 +186,7 @@ public class ImagePlayer : IDisposable {
     public System.TimeSpan del { 
       get {
         IntPtr cPtr = iMSNETlibPINVOKE.ImagePlayer_PlayConfiguration_del_get(swigCPtr);
-        return new System.TimeSpan((long)(((cPtr == IntPtr.Zero) ? null : new PostDelay(cPtr, false)).count() * 1000));
+        return new System.TimeSpan(((cPtr == IntPtr.Zero) ? null : new PostDelay(cPtr, false)).count() * 1000);
       } 
       set {
       PostDelay tmp;

@@ -21,7 +21,7 @@ public class ImageSequence : ListBase_SequenceEntry {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
-  internal static new HandleRef swigRelease(ImageSequence obj) {
+  internal static HandleRef swigRelease(ImageSequence obj) {
     if (obj != null) {
       if (!obj.swigCMemOwn)
         throw new ApplicationException("Cannot release ownership as memory is not owned");
@@ -55,7 +55,7 @@ public class ImageSequence : ListBase_SequenceEntry {
   }
 
   /// <summary>
-  /// The action is passed as a byte, so SequenceTermAction values above 255 would be truncated.
+  /// The action is passed as its byte value.
   /// </summary>
   public ImageSequence(SequenceTermAction action, int val) : this(iMSNETlibPINVOKE.new_ImageSequence__SWIG_1((byte)action, val), true) {
   }

@@ -405,13 +405,13 @@ public class ListBase_CompensationFunction : IDisposable, IEnumerable, IList<Com
   /// </summary>
   public System.Guid GetUUID {
     get {
-      IntPtr ret = iMSNETlibPINVOKE.ListBase_CompensationFunction_GetUUID_get(swigCPtr);
-      UUID uuid = new UUID(ret, true);
+      IntPtr cPtr = iMSNETlibPINVOKE.ListBase_CompensationFunction_GetUUID_get(swigCPtr);
+      UUID uuid = new UUID(cPtr, true);
       byte[] bytes = new byte[16];
       for (uint i = 0; i < 16; ++i){
         bytes[i] = uuid.get(i);
       }
-     return ret == IntPtr.Zero ? new System.Guid() : new System.Guid(bytes);
+     return cPtr == IntPtr.Zero ? new System.Guid() : new System.Guid(bytes);
     } 
   }
 

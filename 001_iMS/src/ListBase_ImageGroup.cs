@@ -311,17 +311,15 @@ public class ListBase_ImageGroup : global::System.IDisposable, global::System.Co
         // The temporary UUID owns the returned native object, so it is freed when that wrapper is
         // disposed or finalized.
         UUID tempUUID = new UUID(cPtr, true);
-        byte[] itemData = new byte[16];
+        byte[] bytes = new byte[16];
 
         for (uint i = 0; i < 16; i++)
         {
-          itemData[i] = tempUUID.get(i);
+          bytes[i] = tempUUID.get(i);
         }
         // new Guid(byte[]) reads the first three fields little-endian, so the text form follows
         // .NET byte order. A zero pointer yields Guid.Empty.
-        global::System.Guid itemGuid = (cPtr == global::System.IntPtr.Zero) ? global::System.Guid.Empty : new global::System.Guid(itemData);
-
-        return itemGuid;
+        return (cPtr == global::System.IntPtr.Zero) ? global::System.Guid.Empty : new global::System.Guid(bytes);
       } 
     }
     

@@ -10,7 +10,7 @@ namespace iMS {
     private HandleRef swigCPtr;
     protected bool swigCMemOwn;
 
-    internal NanoSeconds(nint cPtr, bool cMemoryOwn) {
+    internal NanoSeconds(IntPtr cPtr, bool cMemoryOwn) {
       swigCMemOwn = cMemoryOwn;
       swigCPtr = new HandleRef(this, cPtr);
     }

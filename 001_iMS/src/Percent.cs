@@ -16,7 +16,7 @@ namespace iMS {
         PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propName));
     }
 
-    internal Percent(nint cPtr, bool cMemoryOwn) {
+    internal Percent(IntPtr cPtr, bool cMemoryOwn) {
       swigCMemOwn = cMemoryOwn;
       swigCPtr = new HandleRef(this, cPtr);
     }

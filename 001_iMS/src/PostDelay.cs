@@ -9,7 +9,7 @@ namespace iMS {
     private HandleRef swigCPtr;
     protected bool swigCMemOwn;
 
-    internal PostDelay(nint cPtr, bool cMemoryOwn) {
+    internal PostDelay(IntPtr cPtr, bool cMemoryOwn) {
       swigCMemOwn = cMemoryOwn;
       swigCPtr = new HandleRef(this, cPtr);
     }

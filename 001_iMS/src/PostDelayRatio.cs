@@ -6,7 +6,7 @@ namespace iMS {
     private HandleRef swigCPtr;
     protected bool swigCMemOwn;
 
-    internal PostDelayRatio(nint cPtr, bool cMemoryOwn) {
+    internal PostDelayRatio(IntPtr cPtr, bool cMemoryOwn) {
       swigCMemOwn = cMemoryOwn;
       swigCPtr = new HandleRef(this, cPtr);
     }

@@ -14,7 +14,7 @@ namespace iMS {
     /// </summary>
     private bool swigCMemOwnBase;
 
-    internal SequenceEntry(nint cPtr, bool cMemoryOwn) {
+    internal SequenceEntry(IntPtr cPtr, bool cMemoryOwn) {
       swigCMemOwnBase = cMemoryOwn;
       swigCPtr = new HandleRef(this, cPtr);
     }
@@ -112,7 +112,7 @@ namespace iMS {
     public System.TimeSpan SyncOutDelay {
         set
         {
-            UnitFloatDuration val = new UnitFloatDuration(((System.TimeSpan)value).TotalSeconds);
+            UnitFloatDuration val = new UnitFloatDuration(value.TotalSeconds);
             iMSNETlibPINVOKE.SequenceEntry_SyncOutDelay_set(swigCPtr, UnitFloatDuration.getCPtr(val));
             if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
         }
@@ -132,14 +132,14 @@ namespace iMS {
       public Guid UUID {
           get {
               IntPtr cPtr = iMSNETlibPINVOKE.SequenceEntry_UUID_get(swigCPtr);
-              UUID ret = new UUID(cPtr, false);
+              UUID u = new UUID(cPtr, false);
               if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
 
-              byte[] tmp = new byte[16];
-              for (uint i = 0; i < 16; ++i) tmp[i] = ret.get(i);
+              byte[] bytes = new byte[16];
+              for (uint i = 0; i < 16; ++i) bytes[i] = u.get(i);
 
               if (cPtr == IntPtr.Zero) return System.Guid.Empty;
-              return new System.Guid(tmp);
+              return new System.Guid(bytes);
           }
       }
 

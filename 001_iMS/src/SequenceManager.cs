@@ -179,8 +179,7 @@ for(uint j=0;j<16;j++) {
   }
 
   public bool UpdateTermination(ImageSequence seq, SequenceTermAction action, int val) {
-    // The action is narrowed to a byte before crossing to native code, so its numeric value must
-    // fit in that range.
+    // The action crosses to native code as its byte value.
     bool ret = iMSNETlibPINVOKE.SequenceManager_UpdateTermination__SWIG_0(swigCPtr, ImageSequence.getCPtr(seq), (byte)action, val);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;

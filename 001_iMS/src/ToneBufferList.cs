@@ -17,7 +17,7 @@ public class ToneBufferList : ListBase_ToneBuffer {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
-  internal static new HandleRef swigRelease(ToneBufferList obj) {
+  internal static HandleRef swigRelease(ToneBufferList obj) {
     if (obj != null) {
       if (!obj.swigCMemOwn)
         throw new ApplicationException("Cannot release ownership as memory is not owned");
