@@ -101,8 +101,7 @@ public class ConnectionList : IDisposable {
   }
 
   public IMSSystem Find(string arg0, string arg1, StringVector arg2) {
-    // Like Scan, this returns null rather than throwing when nothing matches a zero-pointer
-    // result.
+    // Like Scan, this returns null rather than throwing when nothing matches (a zero pointer).
     IntPtr cPtr = iMSNETlibPINVOKE.ConnectionList_Find__SWIG_0(swigCPtr, arg0, arg1, StringVector.getCPtr(arg2));
     IMSSystem ret = (cPtr == IntPtr.Zero) ? null : new IMSSystem(cPtr, true);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();

@@ -114,8 +114,8 @@ public class FileSystemManager : IDisposable {
   }
 
   /// <summary>
-  /// Execute, SetDefault, ClearDefault and Delete all report their outcome through the bool result,
-  /// not through exceptions.
+  /// The index overloads of Execute, SetDefault, ClearDefault and Delete report their outcome through
+  /// the bool result, not through exceptions.
   /// </summary>
   public bool Execute(int index) {
     bool ret = iMSNETlibPINVOKE.FileSystemManager_Execute__SWIG_0(swigCPtr, index);

@@ -110,8 +110,7 @@ public class FileSystemTableEntry : IDisposable {
   public override string ToString() {
     // X6 pads Address to at least six hex digits and never truncates. For example, 4096 gives
     // "0x001000" and 0x1234567 gives "0x1234567".
-    string ret = "File type: " + Type.ToString() + " Def: " + IsDefault.ToString() + " Addr: " + String.Format("0x{0:X6}", Address) + " Length: " + Length.ToString() + " Name: " + Name;
-    return ret;
+    return "File type: " + Type.ToString() + " Def: " + IsDefault.ToString() + " Addr: " + String.Format("0x{0:X6}", Address) + " Length: " + Length.ToString() + " Name: " + Name;
   }
 
 }

@@ -80,7 +80,7 @@ public class FileSystemTableViewer : IDisposable, IEnumerable {
     get {
       // Count calls Entries on every read, so the native table is queried each time instead of
       // being cached.
-      return (int)Entries();
+      return Entries();
     }
   }
 

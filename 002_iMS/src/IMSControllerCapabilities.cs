@@ -39,7 +39,7 @@ public class IMSControllerCapabilities : IDisposable {
   }
 
   public void Dispose() {
-    // The native object is already freed, so the finalizer is not needed.
+    // Dispose(true) frees the native object, so the finalizer is not needed.
     Dispose(true);
     GC.SuppressFinalize(this);
   }

@@ -114,8 +114,8 @@ public class ImageSequenceEntry : SequenceEntry {
     set {
       // The delay crosses the boundary as seconds in a double. For example, 1.5 ms is sent as
       // 0.0015.
-      UnitFloatDuration tmpObj = new UnitFloatDuration(value.TotalSeconds);
-      iMSNETlibPINVOKE.ImageSequenceEntry_PostImgDelay_set(swigCPtr, UnitFloatDuration.getCPtr(tmpObj));
+      UnitFloatDuration tmp = new UnitFloatDuration(value.TotalSeconds);
+      iMSNETlibPINVOKE.ImageSequenceEntry_PostImgDelay_set(swigCPtr, UnitFloatDuration.getCPtr(tmp));
       if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
@@ -201,7 +201,6 @@ public class ImageSequenceEntry : SequenceEntry {
   private static Type[] swigMethodTypes0 = new Type[] { typeof(SequenceEntry) };
   private SwigDelegateImageSequenceEntry_0 swigDelegate0;
   private HandleRef swigCPtr;
-// Only added to represent base class cMemoryOwn correctly therefore same variable used
   private bool swigCMemOwnDerived;
 }
 }

@@ -61,22 +61,21 @@ public class ImageTableEntry : IDisposable {
   public override string ToString() {
     // Address prints as six hex digits and Format as two, so Address 0x1A2B gives "Addr: 0x001A2B"
     // and Format 5 gives "0x05".
-    string ret = "Image id: " + Handle.ToString() + " Addr: " + String.Format("0x{0:X6}", Address) + " Points: " + NPts.ToString() + " ByteLength: " + Size.ToString() + " Format Code: " + String.Format("0x{0:X2}", Format) + GetUUID.ToString();
-    return ret;
+    return "Image id: " + Handle.ToString() + " Addr: " + String.Format("0x{0:X6}", Address) + " Points: " + NPts.ToString() + " ByteLength: " + Size.ToString() + " Format Code: " + String.Format("0x{0:X2}", Format) + GetUUID.ToString();
   }
 
   public ImageTableEntry() : this(iMSNETlibPINVOKE.new_ImageTableEntry__SWIG_0(), true) {
   }
 
 private static IntPtr SwigConstructImageTableEntry(int handle, uint address, int n_pts, int size, uint fmt, System.Guid uuid, string name) {
-    UUID tmpClass1 = new UUID();
+    UUID swigConv_uuid = new UUID();
     // Guid.ToByteArray stores the first three fields little-endian. The bytes are copied in that
     // order, and GetUUID rebuilds them with new Guid(byte[]), so a Guid round-trips unchanged.
-    byte[] tmpContainer2 = uuid.ToByteArray();
-    for (uint i = (uint)0; i < 16u; ++i)
-      tmpClass1.set(i, tmpContainer2[i]);
+    byte[] swigArray_uuid = uuid.ToByteArray();
+    for (uint i = 0; i < 16u; ++i)
+      swigConv_uuid.set(i, swigArray_uuid[i]);
     
-    return iMSNETlibPINVOKE.new_ImageTableEntry__SWIG_1(handle, address, n_pts, size, fmt, UUID.getCPtr(tmpClass1), name);
+    return iMSNETlibPINVOKE.new_ImageTableEntry__SWIG_1(handle, address, n_pts, size, fmt, UUID.getCPtr(swigConv_uuid), name);
 }
 
   public ImageTableEntry(int handle, uint address, int n_pts, int size, uint fmt, System.Guid uuid, string name) : this(SwigConstructImageTableEntry(handle, address, n_pts, size, fmt, uuid, name), true) {
@@ -123,12 +122,12 @@ private static IntPtr SwigConstructImageTableEntry(int handle, uint address, int
 
   public System.Guid GetUUID { get {
       IntPtr cPtr = iMSNETlibPINVOKE.ImageTableEntry_GetUUID_get(swigCPtr);
-      UUID tmpClass1 = new UUID(cPtr, false);
-      byte[] tmp3 = new byte[16];
+      UUID swigConv_GetUUID = new UUID(cPtr, false);
+      byte[] swigArray_GetUUID = new byte[16];
       for (uint i = 0; i < 16; ++i)
-        tmp3[i] = tmpClass1.get(i);
+        swigArray_GetUUID[i] = swigConv_GetUUID.get(i);
       // A zero native pointer is reported as Guid.Empty.
-      return (cPtr == IntPtr.Zero) ? System.Guid.Empty : new System.Guid(tmp3);    } 
+      return (cPtr == IntPtr.Zero) ? System.Guid.Empty : new System.Guid(swigArray_GetUUID);    } 
   }
 
   public string Name { get {

@@ -4,7 +4,7 @@ namespace iMS {
     private System.Runtime.InteropServices.HandleRef swigCPtr;
     protected bool swigCMemOwn;
 
-    internal SignalPath(nint cPtr, bool cMemoryOwn) {
+    internal SignalPath(System.IntPtr cPtr, bool cMemoryOwn) {
       swigCMemOwn = cMemoryOwn;
       // HandleRef keeps this wrapper reachable, and its finalizer from running, while a P/Invoke
       // call is using the pointer.

@@ -199,8 +199,7 @@ public class SequenceEntry : IDisposable {
   private bool SwigDirectorMethodEquals(global::System.IntPtr rhs) {
     // The temporary wrapper is created as owner of rhs, so its Dispose or finalizer deletes that
     // native object. A zero pointer is passed on as null.
-    bool result = Equals((rhs == IntPtr.Zero) ? null : new SequenceEntry(rhs, true));
-    return result;
+    return Equals((rhs == IntPtr.Zero) ? null : new SequenceEntry(rhs, true));
   }
 
   /// <summary>
@@ -383,7 +382,7 @@ public class SequenceManager : IDisposable {
   }
 
   public bool UpdateTermination(ImageSequence seq, SequenceTermAction action, int val) {
-    // The action is narrowed to byte for the native call.
+    // The action crosses to native code as its byte value.
     bool ret = iMSNETlibPINVOKE.SequenceManager_UpdateTermination__SWIG_0(swigCPtr, ImageSequence.getCPtr(seq), (byte)action, val);
     if (iMSNETlibPINVOKE.SWIGPendingException.Pending) throw iMSNETlibPINVOKE.SWIGPendingException.Retrieve();
     return ret;
