@@ -647,7 +647,7 @@ public sealed class PlaybackHandle : pb::IMessage<PlaybackHandle>, pb::IBufferMe
   [global::System.Diagnostics.DebuggerNonUserCode]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 6 must stay the position of PlaybackHandle in the same descriptor list.
+    // Index 1 must stay the position of PlaybackHandle in the same descriptor list.
     get { return global::ImsHwServer.ImagePlayerReflection.Descriptor.MessageTypes[1]; }
   }
 

@@ -10,8 +10,8 @@ namespace ImsHwServer {
   {
     static readonly string __ServiceName = "ims_hw_server.ImagePlayer";
 
-    static readonly grpc::Marshaller<global::ImsHwServer.PlayConfiguration> __Marshaller_ims_hw_server_PlayConfiguration = grpc::Marshallers.Create((arg) => global::Google.Protobuf.MessageExtensions.ToByteArray(arg), x => global::ImsHwServer.PlayConfiguration.Parser.ParseFrom(x));
-    static readonly grpc::Marshaller<global::ImsHwServer.PlaybackHandle> __Marshaller_ims_hw_server_PlaybackHandle = grpc::Marshallers.Create((arg) => global::Google.Protobuf.MessageExtensions.ToByteArray(arg), x => global::ImsHwServer.PlaybackHandle.Parser.ParseFrom(x));
+    static readonly grpc::Marshaller<global::ImsHwServer.PlayConfiguration> __Marshaller_ims_hw_server_PlayConfiguration = grpc::Marshallers.Create((arg) => global::Google.Protobuf.MessageExtensions.ToByteArray(arg), global::ImsHwServer.PlayConfiguration.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::ImsHwServer.PlaybackHandle> __Marshaller_ims_hw_server_PlaybackHandle = grpc::Marshallers.Create((arg) => global::Google.Protobuf.MessageExtensions.ToByteArray(arg), global::ImsHwServer.PlaybackHandle.Parser.ParseFrom);
 
     static readonly grpc::Method<global::ImsHwServer.PlayConfiguration, global::ImsHwServer.PlaybackHandle> __Method_CreatePlayback = new grpc::Method<global::ImsHwServer.PlayConfiguration, global::ImsHwServer.PlaybackHandle>(
         grpc::MethodType.Unary,

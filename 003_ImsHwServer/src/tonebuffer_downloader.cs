@@ -9,19 +9,19 @@ namespace ImsHwServer {
     static readonly string __ServiceName = "ims_hw_server.tonebuffer_downloader";
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
-    static readonly grpc::Marshaller<global::ImsHwServer.tonebuffer_header> __Marshaller_ims_hw_server_tonebuffer_header = grpc::Marshallers.Create(__Helper_SerializeMessage, x => __Helper_DeserializeMessage(x, global::ImsHwServer.tonebuffer_header.Parser));
+    static readonly grpc::Marshaller<global::ImsHwServer.tonebuffer_header> __Marshaller_ims_hw_server_tonebuffer_header = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::ImsHwServer.tonebuffer_header.Parser));
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
-    static readonly grpc::Marshaller<global::ImsHwServer.DownloadHandle> __Marshaller_ims_hw_server_DownloadHandle = grpc::Marshallers.Create(__Helper_SerializeMessage, x => __Helper_DeserializeMessage(x, global::ImsHwServer.DownloadHandle.Parser));
+    static readonly grpc::Marshaller<global::ImsHwServer.DownloadHandle> __Marshaller_ims_hw_server_DownloadHandle = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::ImsHwServer.DownloadHandle.Parser));
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
-    static readonly grpc::Marshaller<global::ImsHwServer.tonebuffer_entry> __Marshaller_ims_hw_server_tonebuffer_entry = grpc::Marshallers.Create(__Helper_SerializeMessage, x => __Helper_DeserializeMessage(x, global::ImsHwServer.tonebuffer_entry.Parser));
+    static readonly grpc::Marshaller<global::ImsHwServer.tonebuffer_entry> __Marshaller_ims_hw_server_tonebuffer_entry = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::ImsHwServer.tonebuffer_entry.Parser));
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
-    static readonly grpc::Marshaller<global::Google.Protobuf.WellKnownTypes.Empty> __Marshaller_google_protobuf_Empty = grpc::Marshallers.Create(__Helper_SerializeMessage, x => __Helper_DeserializeMessage(x, global::Google.Protobuf.WellKnownTypes.Empty.Parser));
+    static readonly grpc::Marshaller<global::Google.Protobuf.WellKnownTypes.Empty> __Marshaller_google_protobuf_Empty = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::Google.Protobuf.WellKnownTypes.Empty.Parser));
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
-    static readonly grpc::Marshaller<global::ImsHwServer.DownloadStatus> __Marshaller_ims_hw_server_DownloadStatus = grpc::Marshallers.Create(__Helper_SerializeMessage, x => __Helper_DeserializeMessage(x, global::ImsHwServer.DownloadStatus.Parser));
+    static readonly grpc::Marshaller<global::ImsHwServer.DownloadStatus> __Marshaller_ims_hw_server_DownloadStatus = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::ImsHwServer.DownloadStatus.Parser));
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
-    static readonly grpc::Marshaller<global::ImsHwServer.FileStoreSettings> __Marshaller_ims_hw_server_FileStoreSettings = grpc::Marshallers.Create(__Helper_SerializeMessage, x => __Helper_DeserializeMessage(x, global::ImsHwServer.FileStoreSettings.Parser));
+    static readonly grpc::Marshaller<global::ImsHwServer.FileStoreSettings> __Marshaller_ims_hw_server_FileStoreSettings = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::ImsHwServer.FileStoreSettings.Parser));
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
-    static readonly grpc::Marshaller<global::ImsHwServer.FileStoreStatus> __Marshaller_ims_hw_server_FileStoreStatus = grpc::Marshallers.Create(__Helper_SerializeMessage, x => __Helper_DeserializeMessage(x, global::ImsHwServer.FileStoreStatus.Parser));
+    static readonly grpc::Marshaller<global::ImsHwServer.FileStoreStatus> __Marshaller_ims_hw_server_FileStoreStatus = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::ImsHwServer.FileStoreStatus.Parser));
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
     static readonly grpc::Method<global::ImsHwServer.tonebuffer_header, global::ImsHwServer.DownloadHandle> __Method_create = new grpc::Method<global::ImsHwServer.tonebuffer_header, global::ImsHwServer.DownloadHandle>(
@@ -233,7 +233,7 @@ namespace ImsHwServer {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
     static void __Helper_SerializeMessage(global::Google.Protobuf.IMessage message, grpc::SerializationContext context)
     {
-      #if !GRPC_DISABLE_MESSAGE_BUFFERS
+      #if !GRPC_DISABLE_PROTOBUF_BUFFER_SERIALIZATION
       if (message is global::Google.Protobuf.IBufferMessage)
       {
         context.SetPayloadLength(message.CalculateSize());
@@ -254,7 +254,7 @@ namespace ImsHwServer {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
     static T __Helper_DeserializeMessage<T>(grpc::DeserializationContext context, global::Google.Protobuf.MessageParser<T> parser) where T : global::Google.Protobuf.IMessage<T>
     {
-      #if !GRPC_DISABLE_MESSAGE_BUFFERS
+      #if !GRPC_DISABLE_PROTOBUF_BUFFER_SERIALIZATION
       if (__Helper_MessageCache<T>.IsBufferMessage)
       {
         return parser.ParseFrom(context.PayloadAsReadOnlySequence());
